@@ -1,0 +1,58 @@
+using NLibCs;
+using System.Collections.Generic;
+
+namespace BaseTable
+{
+    /// <summary>
+    /// Season arena reward rows keyed by id.
+    /// </summary>
+    public class TableArenaSeasonRewardInfo : NrTSingleton<TableArenaSeasonRewardInfo>, ITable
+    {
+        private Dictionary<int, NrTableArenaSeasonRewardInfoData> _arenaSeasonRewards = new Dictionary<int, NrTableArenaSeasonRewardInfoData>();
+
+        private TableArenaSeasonRewardInfo()
+        {
+
+        }
+
+        public void Clear()
+        {
+            _arenaSeasonRewards.Clear();
+        }
+
+        public void Add(ISetRow data)
+        {
+            var eventData = data as NrTableArenaSeasonRewardInfoData;
+            if (null == eventData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
+
+            Add(eventData);
+        }
+
+        /// <summary>
+        /// Returns null when the id is absent.
+        /// </summary>
+        public NrTableArenaSeasonRewardInfoData Get(int id)
+        {
+            NrTableArenaSeasonRewardInfoData data = null;
+            _arenaSeasonRewards.TryGetValue(id, out data);
+
+            return data;
+        }
+
+        public Dictionary<int, NrTableArenaSeasonRewardInfoData>.Enumerator GetEnum()
+        {
+            return _arenaSeasonRewards.GetEnumerator();
+        }
+
+        /// <summary>
+        /// The first row with a given id wins; later duplicates are dropped silently.
+        /// </summary>
+        private void Add(NrTableArenaSeasonRewardInfoData data)
+        {
+            if (!_arenaSeasonRewards.ContainsKey(data.id))
+            {
+                _arenaSeasonRewards.Add(data.id, data);
+            }
+        }
+    }
+}
