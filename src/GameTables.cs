@@ -1,0 +1,44 @@
+using System.IO;
+using NLibCs;
+
+/// <summary>
+/// The game's table list: each table with its data file under the ndt folder, loaded in the order
+/// the tables need (a table whose rows read another table loads after it).
+/// </summary>
+public static class GameTables
+{
+	static string _root;
+
+	static void Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
+	{
+		int rows = NDataGenericLoader.Load<TRow>(Path.Combine(_root, file), table);
+		NDebug.Log("table {0}: {1} rows", file, rows);
+	}
+
+	public static void LoadAll(string ndtRoot)
+	{
+		_root = ndtRoot;
+
+		// buffs and stats
+
+		// items, equipment and crafting
+
+		// ships, shops and packages
+
+		// buildings, territory and field
+
+		// guild, TableT / GameDataT
+
+		// heroes
+
+		// quests, story and adventure
+
+		// events, rewards, gambling, chat filters, versions
+
+		// inventory, guild gifts, hero items
+
+		// client records
+
+		// world map
+	}
+}
