@@ -1,0 +1,11 @@
+namespace NLibCs
+{
+	// Named only in using aliases.
+	public static class NDataParseHelper
+	{
+	}
+
+	public static class NMath
+	{
+	}
+}
