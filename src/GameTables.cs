@@ -1,5 +1,6 @@
 using System.IO;
 using NLibCs;
+using BaseTable;
 
 /// <summary>
 /// The game's table list: each table with its data file under the ndt folder, loaded in the order
@@ -20,6 +21,14 @@ public static class GameTables
 		_root = ndtRoot;
 
 		// buffs and stats
+		Load<NrBuffElemInfo>("buffelem.ndt", TableBuffElemInfo.Instance);
+		Load<NrTableBuffNameInfo>("buffname.ndt", TableBuffName.Instance);
+		Load<NrBuffPackageDataInfo>("buffpackage.ndt", TableBuffPackageInfo.Instance);
+		Load<NrBuffPaymentInfo>("buffpayment.ndt", TableBuffPaymentInfo.Instance);
+		Load<NrBuffBlessInfo>("buffbless.ndt", TableBuffBlessInfo.Instance);
+		Load<NrCityBuffInfo>("citybuff.ndt", TableCityBuffInfo.Instance);
+		Load<NrStatDataInfo>("stat.ndt", TableStatInfo.Instance);
+		Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance);
 
 		// items, equipment and crafting
 

@@ -164,9 +164,8 @@ namespace BaseTable
 
 				// 감도 Range 처리	(ex: 10~100)
 				double d1 = 0, d2 = 0;
-				// Only trailing '@' is trimmed, so a "@n" suffix stays on the last token and fails
-				// TryParse; that side of the range then keeps its earlier value.
-				string[] token = sTemp2.TrimEnd(new char[] { '@' }).Split(new char[] { '~' });
+				// The "@n" suffix only sets the snap; it is cut off before the values are read.
+				string[] token = (idx >= 0 ? sTemp2.Substring(0, idx) : sTemp2).Split(new char[] { '~' });
 				for (int k = 0; k < token.Length; ++k)
 				{
 					double dV;

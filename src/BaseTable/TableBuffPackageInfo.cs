@@ -29,8 +29,7 @@ namespace BaseTable
 			// Skips one column between nameKey and contentType.
 			++column;
 			row.GetColumn(column++, out contentType);
-			// This column lands in a local and is not kept; operationType is never set here.
-			row.GetColumn(column++, out elems);
+			row.GetColumn(column++, out operationType);
 			row.GetColumn(column++, out activeOperationMin);
 			row.GetColumn(column++, out buffs);			
 			this.buffElems.Clear();

@@ -37,13 +37,12 @@ namespace BaseTable
         }
 
         /// <summary>
-        /// Only kinds already present in the dictionary accept entries; unknown kinds are dropped
-        /// silently.
+        /// A kind seen for the first time gets its own list.
         /// </summary>
         public void Add(NrCommonSkillDataInfo info)
         {
             if (!_dicCSInfo.ContainsKey(info.skillKind))
-                return;
+                _dicCSInfo.Add(info.skillKind, new List<NrCommonSkillDataInfo>());
             AddToList(_dicCSInfo[info.skillKind], info);
         }
 
