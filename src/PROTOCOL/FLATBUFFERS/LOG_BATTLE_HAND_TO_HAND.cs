@@ -1,0 +1,11 @@
+namespace PROTOCOL.FLATBUFFERS
+{
+
+using global::FlatBuffers;
+
+public sealed class LOG_BATTLE_HAND_TO_HAND : Table {
+  public LOG_BATTLE_HAND_TO_HAND __init(int _i, ByteBuffer _bb) { bb_pos = _i; bb = _bb; return this; }
+};
+
+
+}

@@ -1,0 +1,12 @@
+namespace PROTOCOL.GAME.ID
+{
+
+public enum ePACKET_ID
+{
+  GS_ITEM_USE_REQ,
+  GS_NEWITEM_DELETE_REQ,
+  GS_RELOGIN_QA_TEST_NFY,
+};
+
+
+}
