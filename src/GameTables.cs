@@ -35,6 +35,16 @@ public static class GameTables
 		// ships, shops and packages
 
 		// buildings, territory and field
+		Load<NrBuildingDataInfo>("building.ndt", TableBuildingInfo.Instance);
+		Load<NrBuildingDetailInfoData>("buildingdetail.ndt", TableBuildingDetailInfo.Instance);
+		Load<NrBarrackDataInfo>("barrack.ndt", TableBarrackInfo.Instance);
+		Load<NrFieldIsleInfo>("fieldisle.ndt", TableFieldIsleInfo.Instance);
+		Load<NrFieldResourceInfo>("fieldresource.ndt", TableFieldResourceInfo.Instance);
+		Load<NrForestDataInfo>("forest.ndt", TableForestInfo.Instance);
+		Load<NrChaoticData>("chaotic.ndt", TableChaoticInfo.Instance);
+		Load<NrTerritoryNpcTooltipInfo>("territorynpctooltip.ndt", TableTerritoryNpcTooltipInfo.Instance);
+		Load<NrPubDataInfo>("pub.ndt", TablePubInfo.Instance);
+		Load<NrHelpInfo>("help.ndt", TableHelpInfo.Instance);
 
 		// guild, TableT / GameDataT
 

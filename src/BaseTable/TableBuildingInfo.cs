@@ -113,13 +113,13 @@ namespace BaseTable
 
 			// Workshop slots are "(a:b:c:d:e:f)" groups. A group is kept only when its first
 			// number is positive, and then all six values are appended flat, so the list grows in
-			// steps of six. A group with two to five fields throws on the missing indexes.
+			// steps of six. A group with fewer than six fields is skipped.
 			string[] WorkshopSlot = workShopSlot.Split(separator);
 			foreach (var item in WorkshopSlot)
 			{
 				string[] kindCount = item.Split(separator1);
 
-				if (kindCount.Length >= 2)
+				if (kindCount.Length >= VALUE_COUNT)
 				{
 					int[] paster = new int[VALUE_COUNT];
 					for (int i = 0; i < VALUE_COUNT; i++)
@@ -256,6 +256,8 @@ namespace BaseTable
 		public void Clear()
 		{
 			m_buildingDataInfoList.Clear();
+			munitionEnableOpenSlotData = null;
+			m_heroSlotOpenLevelList.Clear();
 		}
 		
 		public void Add(ISetRow isr)
@@ -397,7 +399,7 @@ namespace BaseTable
 				NrBuildingDataInfo info = m_buildingDataInfoList[28];
 				foreach (NrBuildingDataInfo _info in info.listLevelData)
 				{
-					if (m_heroSlotOpenLevelList.Count < (int)_info.value[0])
+					while (m_heroSlotOpenLevelList.Count < (int)_info.value[0])
 					{
 						m_heroSlotOpenLevelList.Add(_info.buildingLevel);
 					}
