@@ -53,6 +53,27 @@ public static class GameTables
 		// quests, story and adventure
 
 		// events, rewards, gambling, chat filters, versions
+		Load<NrMonthlyBonusPointData>("monthlybonuspoint.ndt", TableMonthlyBonusPointInfo.Instance);
+		Load<NrMonthlyBonusInfo>("monthlybonus.ndt", TableMonthlyBonusInfo.Instance);
+		Load<NrDailyEventInfoData>("dailyevent.ndt", TableDailyEventInfo.Instance);
+		Load<NrDailyEventMissionInfoData>("dailyeventmission.ndt", TableDailyEventMissionInfo.Instance);
+		Load<NrDailyEventRewardInfoData>("dailyeventreward.ndt", TableDailyEventRewardInfo.Instance);
+		Load<NrDailyEventWeekRewardInfoData>("dailyeventweekreward.ndt", TableDailyEventWeekRewardInfo.Instance);
+		Load<NrTableDailyBonusInfo>("dailybonus.ndt", TableDailyBonusInfo.Instance);
+		Load<NrDailyPointData>("dailypoint.ndt", TableDailyPointInfo.Instance);
+		Load<NrFreeRewardData>("freereward.ndt", TableFreeReward.Instance);
+		Load<NrTableArenaDailyRewardInfoData>("arenadailyreward.ndt", TableArenaDailyRewardInfo.Instance);
+		Load<NrTableArenaSeasonRewardInfoData>("arenaseasonreward.ndt", TableArenaSeasonRewardInfo.Instance);
+		Load<NrBattlePowerRewardInfo>("battlepowerreward.ndt", TableRewardBattlePowerDataInfo.Instance);
+		Load<NrPlatformRewardInfo>("platformreward.ndt", TablePlatformRewardInfo.Instance);
+		Load<NrChatPointInfoData>("chatpoint.ndt", TableChatPointInfo.Instance);
+		Load<NrGambleDartDataInfo>("gambledart.ndt", TableGambleDartInfo.Instance);
+		Load<NrGambleDiceDataInfo>("gambledice.ndt", TableGambleDiceInfo.Instance);
+		Load<NrGamblingHouseDataInfo>("gamblinghouse.ndt", TableGamblingHouseInfo.Instance);
+		Load<NrGamblingInfo>("gambling.ndt", TableGamblingInfo.Instance);
+		Load<NrFilteringInfo>("filtering.ndt", TableFiltering.Instance);
+		Load<NrFilteringInfo>("chatfiltering.ndt", TableChatFiltering.Instance);
+		Load<NrNdtVersion>("ndtversion.ndt", TableNdtVersion.Instance);
 
 		// inventory, guild gifts, hero items
 

@@ -12,3 +12,16 @@ namespace NrCommand { }
 namespace NrInterface { }
 namespace AStarPath { }
 namespace ErrorCode.ERROR_CODE { }
+namespace PD.Alliance { }
+namespace PD.Base { }
+namespace PD.Chat { }
+namespace PD.Code { }
+namespace PD.HeroArena { }
+namespace PD.Login { }
+namespace PD.Inventory { }
+namespace PD.Quest { }
+namespace PD.Raid { }
+namespace PD.Restore { }
+namespace PD.REPLAY { }
+namespace PD.Shop { }
+namespace PD.Trade { }

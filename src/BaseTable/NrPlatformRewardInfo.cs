@@ -14,6 +14,20 @@ namespace BaseTable
         public int itemCount;
     }
 
+    /// <summary>
+    /// One platform reward row, keyed by rewardItemID (the first column).
+    /// </summary>
+    public class NrPlatformRewardInfo : NLibCs.ISetRow
+    {
+        public int rewardItemID;
+
+        public void SetData(NDataReader.Row row)
+        {
+            int columnIndex = 0;
+            row.GetColumn(columnIndex++, out rewardItemID);
+        }
+    }
+
     public class TablePlatformRewardInfo : NrTSingleton<TablePlatformRewardInfo>, ITable
     {
         public Dictionary<int, NrPlatformRewardInfo> m_PlatformRewardInfoList = new Dictionary<int, NrPlatformRewardInfo>();
