@@ -225,13 +225,11 @@ namespace PathFind
 
 			ulong u64l = WALL;
 			int idx = bitidx >> 6;
-			// Compared with lenBlock, not lenBlock + 1, so the last partial word is treated as
-			// WALL here even though it holds valid bits.
-			if (0 <= idx && idx < lenBlock) u64l = u64datum[idx];
+			if (0 <= idx && (idx << 6) < lenBits) u64l = u64datum[idx];
 			idx++;
 
 			ulong u64r = WALL;
-			if (0 <= idx && idx < lenBlock) u64r = u64datum[idx];
+			if (0 <= idx && (idx << 6) < lenBits) u64r = u64datum[idx];
 
 			// Reads 64 bits from bitidx toward higher bit numbers across two words; out-of-range
 			// words read as WALL. Example: bitidx 70 gives the low bits of word 1 shifted right 6
@@ -255,11 +253,11 @@ namespace PathFind
 
 			ulong u64l = WALL;
 			int idx = (bitidx >> 6) - 1;
-			if (0 <= idx && idx < lenBlock) u64l = u64datum[idx];
+			if (0 <= idx && (idx << 6) < lenBits) u64l = u64datum[idx];
 			idx++;
 
 			ulong u64r = WALL;
-			if (0 <= idx && idx < lenBlock) u64r = u64datum[idx];
+			if (0 <= idx && (idx << 6) < lenBits) u64r = u64datum[idx];
 
 			ulong u64 = (u64r << (64 - bitoffset)) + (u64l >> bitoffset);
 			return u64;

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Occupancy = GameLogic.Field.Field.Occupancy;
 
 namespace GameLogic.Field
 {

@@ -1,0 +1,161 @@
+using System.IO;
+using GameLogic.Field;
+using PathFind;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Game")]
+	public class FieldTests
+	{
+		[Fact]
+		public void Cell_SetsEachPartWithoutTouchingTheOthers()
+		{
+			var cell = new FieldCell(0);
+			Assert.True(cell.isWater && cell.isEmptyWater && cell.isOrigin);
+
+			cell.property = Property.Land;
+			cell.occupancy = Field.Occupancy.Monster;
+			cell.SetDirOrigin(FieldCell.Bound.Down);
+			cell.instanceId = 0x1234;
+			cell.fire = cell.assault = cell.jptunnel = cell.slowZone = true;
+			Assert.Equal(0x1234u << 16 | 0x8000 | 0x2000 | 0x400 | 0x100 | 0x40 | 0x2 | 0x1, cell.bitFields);
+			Assert.Equal((Property.Land, Field.Occupancy.Monster), (cell.property, cell.occupancy));
+			Assert.True(cell.isOccupying && !cell.isWater && !cell.isEmptyWater);
+			Assert.Equal((uint)FieldCell.Bound.Down, cell.flagOriginDir);
+			Assert.False(cell.isOrigin);
+
+			uint before = cell.bitFields;
+			cell.SetDirOrigin(FieldCell.Bound.Left);
+			Assert.Equal((before & ~0x60u) | 0x20, cell.bitFields);
+			cell.occupancy = Field.Occupancy.AssaultIsle;
+			Assert.Equal((before & ~0x7Eu) | 0x20 | 7 << 1, cell.bitFields);
+			cell.fire = false;
+			cell.shield = cell.boundary = cell.jumpoint = cell.careZone = cell.instantiate = true;
+			Assert.True(cell.shield && cell.boundary && cell.jumpoint && cell.careZone && cell.instantiate);
+			Assert.True(!cell.fire && cell.assault && cell.jptunnel && cell.slowZone);
+			cell.property = Property.Water;
+			Assert.True(cell.isWater && !cell.isEmptyWater);
+			Assert.Equal(Field.Occupancy.AssaultIsle, cell.occupancy);
+			Assert.Equal(0x1234, cell.instanceId);
+
+			var packed = new FieldCell(0x0001ABCD);
+			packed.instanceId = 2;
+			Assert.Equal(0x0002ABCDu, packed.bitFields);
+		}
+
+		// 8x8 water with an island on x 3..4, y 2..5.
+		static WayPointBlocks IslandMap()
+		{
+			var fmap = new FieldMap(8, 8);
+			for (int x = 3; x <= 4; x++)
+				for (int y = 2; y <= 5; y++)
+					fmap[x, y] = new FieldCell(1);
+			return new WayPointBlocks(fmap);
+		}
+
+		static Vector3 V(int x, int z) { return new Vector3(x, 0, z); }
+
+		[Fact]
+		public void Waypoints_LinkTheVerticesThatSeeEachOther()
+		{
+			var wpb = IslandMap();
+			var a = new Block();
+			Vertex a0 = a.AddVertex(V(2, 3)), a1 = a.AddVertex(V(1, 6)), a2 = a.AddVertex(V(6, 3));
+			Assert.Equal(1, a.ConnectMyVertices(wpb));
+			Assert.Equal(1, a.ConnectMyVertices(wpb));
+			Assert.True(a0.HasEdgeTo(a1) && a1.HasEdgeTo(a0));
+			Assert.False(a0.HasEdgeTo(a2) || a1.HasEdgeTo(a2));
+
+			var b = new Block();
+			Vertex b0 = b.AddVertex(V(6, 6));
+			a.ConnectVertices(b, wpb);
+			Assert.True(b0.HasEdgeTo(a1) && b0.HasEdgeTo(a2));
+			Assert.False(b0.HasEdgeTo(a0));
+			Assert.Equal(2, b.ConnectMyVertices(wpb));
+			Assert.Same(b0, b.GetVertex(V(6, 6)));
+
+			var n = new Block();
+			Vertex hidden = n.AddVertex(V(2, 3)), seen = n.AddVertex(V(5, 7));
+			Assert.Same(seen, n.GetWalkableNearestVertex(V(5, 3), wpb.fmap));
+			Assert.Same(hidden, n.GetWalkableNearestVertex(V(2, 3), wpb.fmap));
+			var lone = new Block();
+			lone.AddVertex(V(2, 3));
+			Assert.Null(lone.GetWalkableNearestVertex(V(5, 3), wpb.fmap));
+		}
+
+		[Fact]
+		public void LineOfSight_Rules()
+		{
+			var fmap = IslandMap().fmap;
+			Assert.False(PathFind.PathFind.IsInvisibleLOS4JP(V(0, 0), V(7, 7), new FieldMap(8, 8)));
+			Assert.True(PathFind.PathFind.IsInvisibleLOS4JP(V(0, 0), V(7, 7), fmap));
+			Assert.False(PathFind.PathFind.IsInvisibleLOS4JP(new Vector3(2.2f, 0, 0.9f), new Vector3(2.4f, 0, 7f), fmap));
+			// either end on a blocked or outside cell hides the line
+			Assert.True(PathFind.PathFind.IsInvisibleLOS4JP(V(3, 2), V(3, 0), fmap));
+			Assert.True(PathFind.PathFind.IsInvisibleLOS4JP(V(0, 0), V(0, 8), fmap));
+			var occupied = new FieldCell(0);
+			occupied.occupancy = Field.Occupancy.Monster;
+			fmap[1, 0] = occupied;
+			Assert.True(PathFind.PathFind.IsInvisibleLOS4JP(V(0, 0), V(2, 0), fmap));
+		}
+
+		[Fact]
+		public void Bitmap_SetsCellsAndReadsRuns()
+		{
+			var bits = new BitA64(100);
+			bits.Set(3);
+			bits.Set(6, 8, 8);
+			bits.Set(new Point(V(3, 12)), 8);
+			bits[100] = true;
+			Assert.True(bits.Get(3) && bits.Get(70) && bits.Get(3, 12, 8) && bits.Get(99));
+			Assert.False(bits.Get(4) || bits.Get(69));
+			Assert.True(bits.Get(-1) && bits.Get(100));
+			Assert.Equal(BitA64.WALL, bits.GetChunk(-1));
+			Assert.Equal(BitA64.WALL, bits.GetChunk(0, 13, 8));
+			Assert.Equal(1UL << 3, bits.GetChunk(0));
+
+			// forwards from 2: cells 2..65, the last word holds valid cells
+			Assert.Equal(1UL << 1, bits.GetIncChunk(2));
+			Assert.Equal(1UL << 6 | 1UL << 35, bits.GetIncChunk(64));
+			// backwards to 70: cells 7..70, cell 70 on the top bit
+			Assert.Equal(1UL << 63, bits.GetDecChunk(70));
+			Assert.Equal(1UL << 3, bits.GetDecChunk(63));
+			// below cell 0 reads as wall
+			Assert.Equal(BitA64.WALL >> 6 | 1UL << 61, bits.GetDecChunk(5));
+			Assert.Equal(BitA64.WALL, bits.GetDecChunk(-1));
+
+			// past the end of a grid of whole words reads as wall
+			var whole = new BitA64(128);
+			whole.Set(127);
+			Assert.Equal(BitA64.WALL << 28 | 1UL << 27, whole.GetIncChunk(100));
+			whole.Clear();
+			Assert.False(whole[127]);
+		}
+
+		[Fact]
+		public void Bit64_Rules()
+		{
+			Assert.Equal(1UL << 63, Bit64.Reverse(1));
+			Assert.Equal(0xF0UL << 56 | 0x1, Bit64.Reverse(0x8000_0000_0000_000FUL));
+			Assert.Equal((64, 0, 3), (Bit64.CountZeroLSB(0), Bit64.CountZeroLSB(1), Bit64.CountZeroLSB(8)));
+			Assert.Equal((64, 63, 0), (Bit64.CountZeroMSB(0), Bit64.CountZeroMSB(1), Bit64.CountZeroMSB(1UL << 63)));
+			Assert.Equal((0b1000UL, 0b0010UL), (Bit64.Forced(0b0100, true), Bit64.Forced(0b0100, false)));
+
+			short offset = -1;
+			bool isJP = true;
+			Assert.False(Bit64.BlockStop(0, 0, 0, false, ref offset, ref isJP));
+			Assert.Equal((-1, true), (offset, isJP));
+			// no forced neighbour before the target: stop on the target
+			Assert.True(Bit64.BlockStop(0, 0, 1UL << 60, false, ref offset, ref isJP));
+			Assert.Equal((3, false), (offset, isJP));
+			// a wall ending above, left to right: jump point one bit before the forced neighbour
+			Assert.True(Bit64.BlockStop(1UL << 62, 0, 1UL << 60, false, ref offset, ref isJP));
+			Assert.Equal((1, true), (offset, isJP));
+			// a wall ending below, right to left
+			Assert.True(Bit64.BlockStop(0, 1UL << 2, 1UL << 5, true, ref offset, ref isJP));
+			Assert.Equal((2, true), (offset, isJP));
+		}
+	}
+}
