@@ -59,5 +59,6 @@ public static class GameTables
 		// client records
 
 		// world map
+		Load<NrLegendEmperorInfo>("legendemperor.ndt", TableLegendEmperorInfo.Instance);
 	}
 }

@@ -1,5 +1,10 @@
+using System;
 using System.IO;
+using System.Threading.Tasks;
+using BaseTable;
+using DEFINE;
 using GameLogic.Field;
+using NLibCs;
 using PathFind;
 using UnityEngine;
 using Xunit;
@@ -43,6 +48,102 @@ namespace Game.Tests
 			var packed = new FieldCell(0x0001ABCD);
 			packed.instanceId = 2;
 			Assert.Equal(0x0002ABCDu, packed.bitFields);
+		}
+
+		static FieldObjBuilder Obj(Field.Occupancy occ, int ndtKind, string title = "Pirate")
+		{
+			var cell = new FieldCell(0);
+			cell.occupancy = occ;
+			return new FieldObjBuilder { x = 3, y = -2, cell = cell, ndtKind = ndtKind, title = title };
+		}
+
+		static int Size(FieldObjBuilder obj)
+		{
+			obj.CalcSize();
+			return obj.size;
+		}
+
+		[Fact]
+		public void MapObjects_KeysKindsSizesAndEquality()
+		{
+			Assert.Equal(2, NDataGenericLoader.Load<NrLegendEmperorInfo>(
+				Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", "legendemperor.ndt"), TableLegendEmperorInfo.Instance));
+			Assert.True(NTextManager.Instance.LoadFrom("[Table]\nLEGEND_EMPEROR_1\tSea Emperor\n"));
+
+			var monster = Obj(Field.Occupancy.Monster, 91003);
+			var emperor = Obj(Field.Occupancy.Monster, 91001);
+			var isle = Obj(Field.Occupancy.AssaultIsle, 0);
+			Assert.Equal(Field.GetPosKey(3, -2), monster.posKey);
+			var keys = new[] { Field.GetPosKey(1, 2), Field.GetPosKey(2, 1), Field.GetPosKey(-1, 0), Field.GetPosKey(0, -1), Field.GetPosKey(0, 0) };
+			Assert.Equal(keys.Length, new System.Collections.Generic.HashSet<int>(keys).Count);
+
+			Assert.True(emperor.IsEmperor());
+			Assert.False(monster.IsEmperor() || Obj(Field.Occupancy.Free, 91001).IsEmperor());
+			Assert.Equal((1, 2, 2), (Size(monster), Size(emperor), Size(isle)));
+			Assert.Equal((1, 6, 6), (monster.GetSubKind(), emperor.GetSubKind(), isle.GetSubKind()));
+			var raid = monster;
+			raid.IsRaidMonster = true;
+			Assert.Equal(3, Size(raid));
+			raid.guildID = 77;
+			Assert.Equal(2, Size(raid));
+
+			Assert.True(Obj(0, 0, "@Admiral").IsEmpireNPC);
+			Assert.True(Obj(0, 0, "NPC_VETERAN_2").IsEmpireVeteranNPC);
+			var legend = Obj(0, 0, "LEGEND_EMPEROR_1");
+			Assert.True(legend.IsSummonEmpireNPC && legend.IsEmpireNPC);
+			var unknown = Obj(0, 0, "LEGEND_NOBODY");
+			Assert.False(unknown.IsSummonEmpireNPC || unknown.IsEmpireNPC || unknown.IsEmpireVeteranNPC);
+
+			var worn = monster;
+			worn.durability = 5;
+			worn.curHP = 9;
+			worn.completeTime = 100;
+			Assert.True(worn == monster);
+			worn.title = "Other";
+			Assert.True(worn != monster);
+		}
+
+		class Mover : MonoBehaviour
+		{
+			public FieldFleetBuilder fleet;
+			public float elapsed;
+			int frames;
+
+			void Update()
+			{
+				fleet.FixedUpdateTime();
+				elapsed += Time.deltaTime;
+				if (++frames == 3)
+					Application.Quit();
+			}
+		}
+
+		[Fact]
+		public void Fleets_CopyDataAndCountDown()
+		{
+			var fleet = new FieldFleetBuilder { xTarget = 4, state = FleetState.GoTo, accposition = 0.4f, timeToComplete = 10f, timeRemains = 5f };
+			Assert.Equal(0.7f, fleet.GetTimeRemainRatio(), 5);
+
+			var values = new long[] { 1, 2 };
+			var news = new FieldFleetBuilder { xTarget = 9, state = FleetState.Return, fieldCommand = (GameDefine.eFIELD_COMMAND_TYPE)2,
+				fieldMoveType = (GameDefine.eFIELD_MOVE_GOTO)1, value = values, ShipCnt = 3,
+				acceleration = 2f, accposition = 0.5f, StartTime = 10, CompleteTime = 20, timeToComplete = 4f, timeRemains = 4f };
+			fleet.UpdateStateData(ref news);
+			Assert.Equal((FleetState.Return, 2, 1, 3, (short)4), (fleet.state, (int)fleet.fieldCommand, (int)fleet.fieldMoveType, fleet.ShipCnt, fleet.xTarget));
+			Assert.Same(values, fleet.value);
+			Assert.Equal((0.4f, 5f), (fleet.accposition, fleet.timeRemains));
+			fleet.UpdateTimeData(ref news);
+			Assert.Equal((2f, 0.5f, 10L, 20L, 4f, 4f), (fleet.acceleration, fleet.accposition, fleet.StartTime, fleet.CompleteTime, fleet.timeToComplete, fleet.timeRemains));
+			Assert.Equal(0.5f, fleet.GetTimeRemainRatio(), 5);
+			fleet.timeRemains = -1f;
+			Assert.Equal(1f, fleet.GetTimeRemainRatio(), 5);
+
+			fleet.timeRemains = 4f;
+			Mover mover = new GameObject("fleet").AddComponent<Mover>();
+			mover.fleet = fleet;
+			Assert.True(Task.Run(FrameLoop.Run).Wait(TimeSpan.FromSeconds(60)), "the frame loop did not end");
+			Assert.True(mover.elapsed > 0f);
+			Assert.Equal(4f - mover.elapsed, mover.fleet.timeRemains, 4);
 		}
 
 		// 8x8 water with an island on x 3..4, y 2..5.
