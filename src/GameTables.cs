@@ -31,6 +31,11 @@ public static class GameTables
 		Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance);
 
 		// items, equipment and crafting
+		Load<NrCraftEquipmentAppearanceInfo>("craftappearance.ndt", TableCraftEquipmentAppearanceInfo.Instance);
+		Load<NrCraftEquipmentMaterialnfo>("craftmaterial.ndt", TableCraftEquipmentMaterialInfo.Instance);
+		Load<NrTermEquipmentInfoData>("termequipment.ndt", TableTermEquipmentInfo.Instance);
+		Load<NrInventoryFilterData>("inventoryfilter.ndt", TableInventoryFilterInfo.Instance);
+		Load<NrBootyInfoData>("booty.ndt", TableBootyInfo.Instance);
 
 		// ships, shops and packages
 

@@ -3,6 +3,7 @@ using NLibCs;
 
 namespace BaseTable
 {
+#if false // stands twice: the fuller row is in NrCraftEquipmentAppearanceInfo.cs
 	/// <summary>
 	/// One row of the appearance table; SetData reads columns in a fixed order, so the field order
 	/// here must match the data file's column order.
@@ -24,6 +25,7 @@ namespace BaseTable
 			row.GetColumn( col++, out _shipModelKind );
 		}
 	}
+#endif
 	
 	/// <summary>
 	/// Lookup of appearance rows keyed by _kind. Other code reaches it through the shared singleton

@@ -12,8 +12,7 @@ namespace BaseTable
 		public short			_appearanceKind;
 		
 		/// <summary>
-		/// One entry per slot that has a non-empty buff column, so index i does not always mean
-		/// slot i+1 when an earlier column was empty.
+		/// One entry per slot, empty for an empty buff column, so index i is slot i+1.
 		/// </summary>
 		public List<List<NrBuffElemInfo>>	buffElemPerSlots	= new List<List<NrBuffElemInfo>>( 6 );
 		
@@ -37,6 +36,8 @@ namespace BaseTable
 			{
 				string		top_percentage_combined_elemkinds	= null;
 				row.GetColumn( col++, out top_percentage_combined_elemkinds );
+				List<NrBuffElemInfo>	tempBuffElems	= new List<NrBuffElemInfo>(16);
+				buffElemPerSlots.Add(tempBuffElems);
 
 				if ( !string.IsNullOrEmpty(top_percentage_combined_elemkinds) )
 				{
@@ -45,9 +46,6 @@ namespace BaseTable
 					// TableBuffElemInfo row are dropped, so TableBuffElemInfo must be loaded
 					// before this table.
 					string[]		tempTopPercentageElemKinds		= top_percentage_combined_elemkinds.Split( new char[]{ ':' } );
-
-					List<NrBuffElemInfo>	tempBuffElems	= new List<NrBuffElemInfo>(16);
-					buffElemPerSlots.Add(tempBuffElems);
 
 					for ( int j = 0; j < tempTopPercentageElemKinds.Length; ++j )
 					{
