@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BaseTable;
+using NLibCs;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Game")]
+	public class ItemTableTests
+	{
+		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
+		{
+			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
+		}
+
+		static void LoadBuffs()
+		{
+			Assert.Equal(3, Load<NrBuffElemInfo>("buffelem.ndt", TableBuffElemInfo.Instance));
+			Assert.Equal(3, Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance));
+		}
+
+		static T Row<T>(params object[] cells) where T : ISetRow, new()
+		{
+			var row = new T();
+			row.SetData(new NDataReader.Row(string.Join("\t", cells)));
+			return row;
+		}
+
+		[Fact]
+		public void CraftTables_LoadAndLookUp()
+		{
+			LoadBuffs();
+			var looks = TableCraftEquipmentAppearanceInfo.Instance;
+			Assert.Equal(2, Load<NrCraftEquipmentAppearanceInfo>("craftappearance.ndt", looks));
+			Assert.Equal("EQUIP_HAT5", looks.Get(201).GetNameKey(7, 5));
+			Assert.Equal("EQUIP_HAT3", looks.Get(201).GetNameKey(1, 5));
+			Assert.Equal(("icon_sail", "Atlas_Equip"), (looks.Get(202)._iconName, looks.Get(202)._atlasName));
+			Assert.Equal(12, looks.GetShipEquipKind(202));
+			Assert.Equal(0, looks.GetShipEquipKind(999));
+
+			var mats = TableCraftEquipmentMaterialInfo.Instance;
+			Assert.Equal(3, Load<NrCraftEquipmentMaterialnfo>("craftmaterial.ndt", mats));
+			Assert.Equal(new[] { 301, 302 }, mats.GetAllByType(1).Select(m => m._materialKind).OrderBy(k => k));
+			Assert.Empty(mats.GetAllByType(9));
+			Assert.True(mats.IsSameBuffMaterial(302, 301));
+			Assert.True(mats.IsSameBuffMaterial(303, 301));
+			Assert.True(mats.IsSameBuffMaterial(301, 303));
+			Assert.False(mats.IsSameBuffMaterial(301, 301));
+			Assert.False(mats.IsSameBuffMaterial(301, 999));
+			Assert.False(mats.IsSameBuffMaterial(0, 301));
+
+			// Material 301: slot 1 "101", slot 2 empty, slot 3 "101:x:102:999:0".
+			var m301 = mats.Get(301);
+			Assert.Equal((short)201, m301._appearanceKind);
+			Assert.Equal(("MATERIAL_DESC_301", 302, 1), (m301._desc, m301._nextCombineMaterialKind, m301._grade));
+			Assert.Equal(6, m301.buffElemPerSlots.Count);
+			Assert.Equal(101, m301.GetBuffInfo(1).uid);
+			Assert.Null(m301.GetBuffInfo(2));
+			Assert.Equal(101, m301.GetMinBuffInfo(3).uid);
+			Assert.Equal(102, m301.GetMaxBuffInfo(3).uid);
+			Assert.Null(m301.GetBuffInfo(7));
+			Assert.Null(m301.GetBuffInfo(0));
+
+			var elems = new List<NrBuffElemInfo> { null };
+			Assert.True(mats.GetBuffElems(301, 2, ref elems));
+			Assert.Equal(new[] { 101, 102 }, elems.Select(e => e.uid));
+			Assert.False(mats.GetBuffElems(301, 6, ref elems));
+			Assert.False(mats.GetBuffElems(999, 0, ref elems));
+			Assert.Equal(2, elems.Count);
+
+			// 101 is a percentage of stat 3 for target type 1 (sign flipped), levels 100, 200~300.
+			m301.GetBuffValueAndUnit(3, 2, true, out var value, out var unit);
+			Assert.Equal((-3.0, "%"), (value, unit));
+			m301.GetBuffValueAndUnit(3, 2, false, out value, out unit);
+			Assert.Equal((-2.0, "%"), (value, unit));
+			m301.GetMinBuffValueAndUnit(1, out value, out unit);
+			Assert.Equal((-1.0, "%"), (value, unit));
+			// 102 is a basis-point value of stat 7.
+			mats.Get(302).GetMinBuffValueAndUnit(2, out value, out unit);
+			Assert.Equal((0.1, ""), (value, unit));
+			Assert.Throws<NullReferenceException>(() => m301.GetMinBuffValueAndUnit(2, out value, out unit));
+		}
+
+		[Fact]
+		public void EquipmentTables_LoadAndLookUp()
+		{
+			var terms = TableTermEquipmentInfo.Instance;
+			Assert.Equal(2, Load<NrTermEquipmentInfoData>("termequipment.ndt", terms));
+			var t = terms.Get(401);
+			Assert.Equal((1, 3, 2, 86400, "TERM_DESC_401", "icon_term401"), (t.Part, t.Tier, t.Slot, t.Time, t.DescKey, t.Icon));
+			Assert.Equal(new[] { 301, 302 }, t.FixOption);
+			Assert.True(t.UseChat);
+			Assert.Empty(terms.Get(402).FixOption);
+			Assert.False(terms.Get(402).UseChat);
+			Assert.Equal(11, terms.GetSkinKind(401));
+			Assert.Equal(0, terms.GetSkinKind(999));
+
+			var filters = TableInventoryFilterInfo.Instance;
+			Assert.Equal(4, Load<NrInventoryFilterData>("inventoryfilter.ndt", filters));
+			Assert.Equal(new[] { 0, 1, 2 }, filters.GetFilters(1).Select(f => f.Index));
+			Assert.Equal("FILTER_ALL", filters.GetFilterText(1, 0));
+			Assert.Equal("FILTER_ITEM_2", filters.GetFilterText(1, 2));
+			Assert.Equal(5, filters.GetFilterValue(1, 1));
+			Assert.Equal(10, filters.GetFilterValue(3, 0));
+			Assert.Equal("", filters.GetFilterText(1, 3));
+			Assert.Equal(0, filters.GetFilterValue(2, 0));
+
+			var booty = TableBootyInfo.Instance;
+			Assert.Equal(2, Load<NrBootyInfoData>("booty.ndt", booty));
+			var b1 = booty.Get(1);
+			Assert.Equal((3600, 50), (b1.GetNeedTime, b1.GetPer));
+			Assert.Equal(100, b1.GetNeedGold(1));
+			Assert.Equal(250, b1.GetNeedGold(2));
+			Assert.Equal(-1, b1.GetNeedGold(3));
+			Assert.Equal(300, booty.Get(2).GetNeedGold(1));
+			Assert.Null(booty.Get(3));
+		}
+
+		[Fact]
+		public void Rows_CompoundCellsAndDuplicateKeys()
+		{
+			LoadBuffs();
+			// An empty slot keeps its place: slot 2 is read as slot 2, not moved to slot 1.
+			var mat = Row<NrCraftEquipmentMaterialnfo>(310, 1, 201, "", "102", "", "", "", "", "d", "m", 0, 1);
+			Assert.Null(mat.GetBuffInfo(1));
+			Assert.Equal(102, mat.GetBuffInfo(2).uid);
+			Assert.Equal(0, mat._nextCombineMaterialKind);
+
+			Assert.Equal(new[] { 1, 2 }, Row<NrTermEquipmentInfoData>(1, 0, 0, 0, "1::2").FixOption);
+			Assert.ThrowsAny<FormatException>(() => Row<NrTermEquipmentInfoData>(1, 0, 0, 0, "1:x"));
+			Assert.Throws<ArgumentException>(() => Row<NrBootyInfoData>(1, "(1:10);(1:20)"));
+			Assert.Throws<ArgumentOutOfRangeException>(() => Row<NrBootyInfoData>(1, ""));
+
+			// Appearance: the last row of a kind wins. Booty: the first one. Term equipment refuses it.
+			var looks = TableCraftEquipmentAppearanceInfo.Instance;
+			looks.Clear();
+			looks.Add(Row<NrCraftEquipmentAppearanceInfo>(201, 7, 1, "a", "OLD1"));
+			looks.Add(Row<NrCraftEquipmentAppearanceInfo>(201, 7, 1, "b", "NEW1"));
+			Assert.Equal(1, looks.Count());
+			Assert.Equal("NEW1", looks.Get(201).GetNameKey(0, 0));
+			var booty = TableBootyInfo.Instance;
+			booty.Clear();
+			booty.Add(Row<NrBootyInfoData>(1, "(1:10)"));
+			booty.Add(Row<NrBootyInfoData>(1, "(1:20)"));
+			Assert.Equal(10, booty.Get(1).GetNeedGold(1));
+			var terms = TableTermEquipmentInfo.Instance;
+			terms.Clear();
+			terms.Add(Row<NrTermEquipmentInfoData>(5, 0, 0, 0, ""));
+			Assert.Throws<ArgumentException>(() => terms.Add(Row<NrTermEquipmentInfoData>(5, 0, 0, 0, "")));
+		}
+	}
+}
