@@ -37,8 +37,8 @@ namespace BaseTable
 
             // Colour strings are converted once at load time, so ColorValue and TextColorValue
             // stay fixed afterwards.
-            ConvertColor(string.Format("#{0}", ColorString), out ColorValue);
-            ConvertColor(string.Format("#{0}", TextColorString), out TextColorValue);
+            ConvertColor(string.IsNullOrEmpty(ColorString) ? ColorString : "#" + ColorString, out ColorValue);
+            ConvertColor(string.IsNullOrEmpty(TextColorString) ? TextColorString : "#" + TextColorString, out TextColorValue);
             EffectValue = NLibCs.EnumString.StringToEnum<KIND_OBJ>(TierEffectKey);
         }
 
