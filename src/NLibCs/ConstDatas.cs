@@ -47,7 +47,8 @@ namespace NLibCs
 
 		/// <summary>
 		/// Sets the bound fields whose keys the rows hold, converted to the field's type. Unknown
-		/// keys and values that don't convert are skipped; other fields keep their values.
+		/// keys and values that don't convert are skipped; other fields keep their values. Each value
+		/// set is logged.
 		/// Returns the number of fields set.
 		/// </summary>
 		public int LoadConst(NDataReader dr)
@@ -72,6 +73,7 @@ namespace NLibCs
 				try
 				{
 					binding.field.SetValue(binding.owner, Convert.ChangeType(value, binding.field.FieldType));
+					NDebug.Log("const {0} = {1}", key, value);
 					count++;
 				}
 				catch (OverflowException)
