@@ -1,4 +1,5 @@
 using System.Collections;
+using System.IO;
 using UnityEngine;
 
 /// <summary>
@@ -11,9 +12,34 @@ public class Launcher : MonoBehaviour
 	{
 		NDebug.Log("Launcher: the game starts.");
 
+		LoadData();
+
 		NDebug.Log("Launcher: all steps done, quitting.");
 		Application.Quit();
 		yield break;
+	}
+
+	/// <summary>
+	/// Reads the build settings, the texts, the const data and every table from the streaming assets.
+	/// </summary>
+	void LoadData()
+	{
+		string settings = Path.Combine(Application.streamingAssetsPath, NBuildSettings.FILE_NAME);
+		bool loaded = NBuildSettings.Instance.Load(settings);
+		NDebug.Log("Launcher: build settings {0}: {1}", settings, loaded ? "loaded" : "not loaded");
+		foreach (IBSItem item in NBuildSettings.Instance.Items)
+			NDebug.Log("{0}:\n{1}", item.GetType().Name, item);
+
+		string texts = Path.Combine(Application.streamingAssetsPath, "text.txt");
+		loaded = NLibCs.NTextManager.Instance.Load(texts);
+		NDebug.Log("Launcher: texts {0}: {1}, {2} texts", texts, loaded ? "loaded" : "not loaded", NLibCs.NTextManager.Instance.Count);
+
+		string consts = Path.Combine(Application.streamingAssetsPath, "ndt", "const_data.ndt");
+		NDebug.Log("Launcher: const data {0}:", consts);
+		TableConstData.Instance.Load(consts);
+
+		NDebug.Log("Launcher: tables:");
+		GameTables.LoadAll(Path.Combine(Application.streamingAssetsPath, "ndt"));
 	}
 
 	void Update()

@@ -45,6 +45,28 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ConstData_LoadFileAndPatch_KeepOtherValues()
+		{
+			var cd = TableConstData.Instance;
+			cd.Load(Streaming("ndt", "const_data.ndt"));
+			Assert.Equal((3600, 43200, 259200L, (short)30, 8), (cd.CONST_LIGHTHOUSE_REWARD_FIXEDTIME, cd.CONST_GUILD_NEWS_EXPIRY_DATE,
+				cd.CONST_GUILDMASTER_OUT_TIME, cd.CONST_CHAOPOINT_MAXLV, cd.CONST_SPEED_SAIL));
+			Assert.Equal((100, 172800L, 0), (cd.CONST_GUILD_NEWS_REWARD_MAX, cd.CONST_CONSTRUCTION_QUEUE_TIME, cd.CONST_GUILD_BUILD_COUNT_BUOY));
+
+			// A patch changes only its keys; a value that is no number, too big for its field,
+			// or an unknown key changes nothing; text without a section is ignored.
+			cd.RTPatch("[Table]\nCONST_SPEED_SAIL\t9\nCONST_GUILD_NEWS_EXPIRY_DATE\tsoon\nCONST_CHAOPOINT_MAXLV\t70000\nCONST_NO_SUCH\t1\n");
+			Assert.Equal((9, 43200, (short)30, 3600), (cd.CONST_SPEED_SAIL, cd.CONST_GUILD_NEWS_EXPIRY_DATE, cd.CONST_CHAOPOINT_MAXLV,
+				cd.CONST_LIGHTHOUSE_REWARD_FIXEDTIME));
+			cd.RTPatch("CONST_SPEED_SAIL\t1");
+			cd.RTPatch(null);
+			Assert.Equal(9, cd.CONST_SPEED_SAIL);
+
+			cd.Load(Streaming("ndt", "no_such_const.ndt"));
+			Assert.Equal(9, cd.CONST_SPEED_SAIL);
+		}
+
+		[Fact]
 		public void Texts_LoadFile_UnknownKeyGivesNoTextGroup()
 		{
 			var texts = NTextManager.Instance;
