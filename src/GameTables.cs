@@ -31,6 +31,7 @@ public static class GameTables
 		Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance);
 
 		// items, equipment and crafting
+		Load<NrItemDataInfo>("item.ndt", TableItemInfo.Instance);
 		Load<NrCraftEquipmentAppearanceInfo>("craftappearance.ndt", TableCraftEquipmentAppearanceInfo.Instance);
 		Load<NrCraftEquipmentMaterialnfo>("craftmaterial.ndt", TableCraftEquipmentMaterialInfo.Instance);
 		Load<NrTermEquipmentInfoData>("termequipment.ndt", TableTermEquipmentInfo.Instance);

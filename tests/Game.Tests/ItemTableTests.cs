@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BaseTable;
+using DEFINE;
 using NLibCs;
 using Recycler;
 using UnityEngine;
@@ -39,6 +40,88 @@ namespace Game.Tests
 			var row = new T();
 			row.SetData(new NDataReader.Row(string.Join("\t", cells)));
 			return row;
+		}
+
+		static NrItemDataInfo Item(int kind, int type, int useType, object value1, int tier = 0, string startSkill = "")
+		{
+			return Row<NrItemDataInfo>(kind, "ITEM", 0, type, useType, value1, 0, 0, 0, 0, 0, tier, startSkill);
+		}
+
+		[Fact]
+		public void Items_LoadAndLookUp()
+		{
+			LoadBuffs();
+			var items = TableItemInfo.Instance;
+			Assert.Equal(6, Load<NrItemDataInfo>("item.ndt", items));
+			Assert.Equal(5000, items.Get(5000, 1).itemKind);
+			Assert.Equal(5001, items.Get(5000, 2).itemKind);
+			Assert.Null(items.Get(5000, 3));
+			Assert.Null(items.Get(4000, 1));
+			Assert.Equal(8000, items.GetFromCraftMaterialKind(301).itemKind);
+			Assert.Null(items.GetFromCraftMaterialKind(300));
+			Assert.Equal(7000, items.GetFromItemTicketType(GameDefine.eTICKET_TYPE.TICKET_TYPE_TERM).itemKind);
+			Assert.Equal(9000, items.GetFromItemType(GameDefine.eITEM_TYPE.ITEM_TYPE_LORDTITLE).itemKind);
+			// Buff items hold their buff list in the value1 column and keep itemvalue1 at 0.
+			Assert.Null(items.GetFromBuffStatKind(3));
+			Assert.Equal(5000, items.GetItemByAddingTypeAndLimitValue(2, 15));
+			Assert.Equal(0, items.GetItemByAddingTypeAndLimitValue(2, 5));
+
+			var accel = items.Get(5000);
+			Assert.Equal(("5m", "UI/Atlas/Atlas_Icon_Item", 1), (accel.GetItemVolumnText(), accel.GetAtlasName_DelegationShop(), accel.GetItemTier()));
+			Assert.False(accel.CanUseInInventory() || accel.CanMultiUseInInventory());
+			Assert.Equal(-300f, accel.GetAccelSecond());
+			Assert.True(accel.visibletooltip);
+
+			var buff = items.Get(6000);
+			Assert.Equal((0, 12, 3), (buff.itemvalue1, buff.skillkind, buff.skilllevel));
+			Assert.Equal(new[] { 101, 102 }, buff.buffElems.Select(e => e.uid));
+			Assert.True(buff.CanUseInInventory() && !buff.CanMultiUseInInventory() && buff.IsDefaultOneInventory());
+			Assert.Equal(0f, buff.GetAccelSecond());
+			var elems = new List<NrBuffElemInfo>();
+			Assert.True(items.GetBuffElems(6000, ref elems));
+			Assert.Equal(2, elems.Count);
+			Assert.False(items.GetBuffElems(9000, ref elems));
+			Assert.Equal(new[] { 103 }, items.Get(9000).buffElems.Select(e => e.uid));
+
+			var ticket = items.Get(7000);
+			Assert.True(ticket.IsTicketType() && ticket.IsTerm() && ticket.CanUseInInventory());
+			Assert.False(ticket.CanMultiUseInInventory());
+			var material = items.Get(8000);
+			Assert.True(material.CanUseInInventory() && material.CanMultiUseInInventory());
+			Assert.Equal("UI/Atlas/Atlas_Icon_Material", material.GetAtlasName_DelegationShop());
+			Assert.False(items.Get(9000).IsExpiredBuff(9));
+			Assert.True(items.Get(9000).IsExpiredBuff(10));
+
+			// Run-time patch: a known kind is replaced, a new one added; Add keeps the first row.
+			ITableRtPatch patch = items;
+			patch.Update(Item(5001, 1, 6, 7200, 2));
+			Assert.Equal(-7200f, items.Get(5000, 2).GetAccelSecond());
+			patch.Update(Item(5002, 1, 6, 60, 3));
+			Assert.Equal(5002, items.Get(5000, 3).itemKind);
+			items.Add(Item(5000, 1, 6, 1, 1));
+			Assert.Same(accel, items.Get(5000));
+		}
+
+		[Fact]
+		public void Items_UseRulesAndStartSkill()
+		{
+			var eventTicket = (int)GameDefine.eITEM_USE_TYPE.EVENT_TICKET_USE;
+			var package = Item((int)GameDefine.eITEM_TICKET_TYPE.ITEM_PACKAGE_TYPE1_1, 4, eventTicket, 0);
+			Assert.True(package.CanUseInInventory() && package.CanMultiUseInInventory());
+			Assert.False(Item(7100, 4, eventTicket, 0).CanUseInInventory());
+			Assert.True(Item(7101, 4, eventTicket, (int)GameDefine.eTICKET_TYPE.TICKET_TYPE_FACILITY_POLICTICAL).CanUseInInventory());
+			var orderBox = Item(7102, 4, 0, (int)GameDefine.eTICKET_TYPE.TICKET_TYPE_FACILITY_ORDERBOX);
+			Assert.True(!orderBox.CanUseInInventory() && orderBox.CanMultiUseInInventory());
+			Assert.True(Item(5100, 1, 6, (int)GameDefine.eTICKET_TYPE.TICKET_TYPE_CASH_HERORECRUIT).CanMultiUseInInventory());
+			Assert.Equal(0f, Item(5101, 1, (int)GameDefine.eITEM_USE_TYPE.BENEFIT_TICKET_USE, 300).GetAccelSecond());
+
+			var title = Item(9100, 9, 0, "");
+			Assert.True(title.IsExpiredBuff(0));
+			Assert.False(Item(9101, 1, 0, 0).IsExpiredBuff(0));
+			Assert.True(Item(9102, 7, 0, 3).IsSelfConsumable(3));
+			Assert.False(Item(9102, 7, 0, 3).IsSelfConsumable(2));
+
+			Assert.Throws<IndexOutOfRangeException>(() => Item(1, 1, 0, 0, 0, "12:3"));
 		}
 
 		[Fact]
