@@ -33,6 +33,17 @@ public static class GameTables
 		// items, equipment and crafting
 
 		// ships, shops and packages
+		Load<NrShipDataInfo>("ship.ndt", TableShipInfo.Instance);
+		Load<NrShipUpgradeDataInfo>("shipupgrade.ndt", TableShipUpgradeInfo.Instance);
+		Load<NrShipResetEnchantPointInfo>("shipresetenchantpoint.ndt", TableShipResetEnchantPointInfo.Instance);
+		Load<NrShopPackageInfo>("shoppackage.ndt", TableShopPackageInfo.Instance);
+		Load<NrShopResourceDataInfo>("shopresource.ndt", TableShopResourceInfo.Instance);
+		Load<NrShopStaminaDataInfo>("shopstamina.ndt", TableShopStaminaInfo.Instance);
+		Load<NrGoldShopItemInfo>("goldshopitem.ndt", TableGoldShopItemInfo.Instance);
+		Load<NrTablePvpShopItemInfo>("pvpshopitem.ndt", TablePvpShopItemInfo.Instance);
+		Load<NrTablePvpShopItemPriceInfo>("pvpshopitemprice.ndt", TablePvpShopItemPriceInfo.Instance);
+		Load<NrPackageInfoData>("package.ndt", TablePackageInfo.Instance);
+		Load<NrPackageItemLabelInfo>("packageitemlabel.ndt", TablePackageItemLabel.Instance);
 
 		// buildings, territory and field
 
