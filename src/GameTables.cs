@@ -66,6 +66,11 @@ public static class GameTables
 		// guild, TableT / GameDataT
 
 		// heroes
+		Load<NrTableHeroInfoData>("hero.ndt", TableHeroInfo.Instance);
+		Load<NrTableHeroLevelInfoData>("herolevel.ndt", TableHeroLevelInfo.Instance);
+		Load<NrTableHeroAdditionalBuffInfoData>("heroadditionalbuff.ndt", TableHeroAdditionalBuffInfo.Instance);
+		Load<NrTableHeroPieceRecipeData>("heropiecerecipe.ndt", TableHeroPieceRecipe.Instance);
+		Load<NrTableHeroPromotionRecipeData>("heropromotionrecipe.ndt", TableHeroPromotionRecipe.Instance);
 
 		// quests, story and adventure
 
