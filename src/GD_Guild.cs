@@ -1,3 +1,4 @@
+using System;
 using NLibCs;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -422,7 +423,7 @@ public class T_Guild_Research_Info : TableT<BaseTable.NrGuildResearchInfo, Tuple
                 // e.g. "(1:1)|(2:3)&(4:1)" gives reqParents (1,1), (2,3), (4,1) and operations OR,
                 // AND.
                 int last_temp = 0;
-                while ((last_temp = req_point_str.IndexOf(')', last_temp)) != -1)
+                while ((last_temp = req_point_str.IndexOf(')')) != -1)
                 {
                     req_point_str = req_point_str.Substring(last_temp + 1);
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using NLibCs;
 using BaseTable;
@@ -14,6 +15,14 @@ public static class GameTables
 	{
 		int rows = NDataGenericLoader.Load<TRow>(Path.Combine(_root, file), table);
 		NDebug.Log("table {0}: {1} rows", file, rows);
+	}
+
+	// TableT tables load through their game data, from paths under the streaming assets folder.
+	static void Load<T>(GameDataT<T> data) where T : class
+	{
+		data.Load(Path.Combine(_root, ".."));
+		foreach (KeyValuePair<string, ITableT> table in data.Tables)
+			NDebug.Log("table {0}: {1} rows", table.Key, table.Value.Count);
 	}
 
 	public static void LoadAll(string ndtRoot)
@@ -37,6 +46,18 @@ public static class GameTables
 		// buildings, territory and field
 
 		// guild, TableT / GameDataT
+		Load<NrGuildResearchInfo>("guildresearch.ndt", TableGuildResearchInfo.Instance);
+		Load<NrGuildResearchUIInfo>("guildresearchui.ndt", TableGuildResearchUIInfo.Instance);
+		Load<NrGuildSkillInfo>("guildskill.ndt", TableGuildSkillInfo.Instance);
+		Load<NrGuildSkillUIInfo>("guildskillui.ndt", TableGuildSkillUIInfo.Instance);
+		Load<NrGuildAuthDataInfo>("guildauth.ndt", TableGuildAuthInfo.Instance);
+		Load<NrGuildRankAuthorityInfo>("guildrankauthority.ndt", TableGuildRankAuthorityInfo.Instance);
+		Load<NrGuildAttendanceReward>("guildattendancereward.ndt", TableGuildAttendanceReward.Instance);
+		Load<NrGuildActiveSkillDataInfo>("guildactiveskill.ndt", TableGuildActiveSkillInfo.Instance);
+		Load<NrGuildNationalFlagInfo>("guildnationalflag.ndt", TableGuildNationalFlagInfo.Instance);
+		Load<NrGuildSymbolDataInfo>("guildsymbol.ndt", TableGuildSymbolInfo.Instance);
+		Load(GD_Guild.Instance);
+		Load(GD_Monster.Instance);
 
 		// heroes
 
