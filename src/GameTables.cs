@@ -40,8 +40,25 @@ public static class GameTables
 		Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance);
 
 		// items, equipment and crafting
+		Load<NrItemDataInfo>("item.ndt", TableItemInfo.Instance);
+		Load<NrCraftEquipmentAppearanceInfo>("craftappearance.ndt", TableCraftEquipmentAppearanceInfo.Instance);
+		Load<NrCraftEquipmentMaterialnfo>("craftmaterial.ndt", TableCraftEquipmentMaterialInfo.Instance);
+		Load<NrTermEquipmentInfoData>("termequipment.ndt", TableTermEquipmentInfo.Instance);
+		Load<NrInventoryFilterData>("inventoryfilter.ndt", TableInventoryFilterInfo.Instance);
+		Load<NrBootyInfoData>("booty.ndt", TableBootyInfo.Instance);
 
 		// ships, shops and packages
+		Load<NrShipDataInfo>("ship.ndt", TableShipInfo.Instance);
+		Load<NrShipUpgradeDataInfo>("shipupgrade.ndt", TableShipUpgradeInfo.Instance);
+		Load<NrShipResetEnchantPointInfo>("shipresetenchantpoint.ndt", TableShipResetEnchantPointInfo.Instance);
+		Load<NrShopPackageInfo>("shoppackage.ndt", TableShopPackageInfo.Instance);
+		Load<NrShopResourceDataInfo>("shopresource.ndt", TableShopResourceInfo.Instance);
+		Load<NrShopStaminaDataInfo>("shopstamina.ndt", TableShopStaminaInfo.Instance);
+		Load<NrGoldShopItemInfo>("goldshopitem.ndt", TableGoldShopItemInfo.Instance);
+		Load<NrTablePvpShopItemInfo>("pvpshopitem.ndt", TablePvpShopItemInfo.Instance);
+		Load<NrTablePvpShopItemPriceInfo>("pvpshopitemprice.ndt", TablePvpShopItemPriceInfo.Instance);
+		Load<NrPackageInfoData>("package.ndt", TablePackageInfo.Instance);
+		Load<NrPackageItemLabelInfo>("packageitemlabel.ndt", TablePackageItemLabel.Instance);
 
 		// buildings, territory and field
 		Load<NrBuildingDataInfo>("building.ndt", TableBuildingInfo.Instance);
@@ -80,5 +97,6 @@ public static class GameTables
 		// client records
 
 		// world map
+		Load<NrLegendEmperorInfo>("legendemperor.ndt", TableLegendEmperorInfo.Instance);
 	}
 }
