@@ -37,6 +37,11 @@ namespace DEFINE
 
 		public enum eCHAT_CATEGORY
 		{
+			GENERAL,
+			GUILD,
+			PERSONAL,
+			GROUP,
+			GLOBAL,
 		}
 
 		public enum eFIELD_COMMAND_TYPE
