@@ -5,6 +5,7 @@ using System;
 
 namespace UnityEngine
 {
+#pragma warning disable CS8981 // Unity's own lower-case name
 	public struct jvalue
 	{
 	}
