@@ -31,14 +31,46 @@ public static class GameTables
 		Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance);
 
 		// items, equipment and crafting
+		Load<NrItemDataInfo>("item.ndt", TableItemInfo.Instance);
+		Load<NrCraftEquipmentAppearanceInfo>("craftappearance.ndt", TableCraftEquipmentAppearanceInfo.Instance);
+		Load<NrCraftEquipmentMaterialnfo>("craftmaterial.ndt", TableCraftEquipmentMaterialInfo.Instance);
+		Load<NrTermEquipmentInfoData>("termequipment.ndt", TableTermEquipmentInfo.Instance);
+		Load<NrInventoryFilterData>("inventoryfilter.ndt", TableInventoryFilterInfo.Instance);
+		Load<NrBootyInfoData>("booty.ndt", TableBootyInfo.Instance);
 
 		// ships, shops and packages
+		Load<NrShipDataInfo>("ship.ndt", TableShipInfo.Instance);
+		Load<NrShipUpgradeDataInfo>("shipupgrade.ndt", TableShipUpgradeInfo.Instance);
+		Load<NrShipResetEnchantPointInfo>("shipresetenchantpoint.ndt", TableShipResetEnchantPointInfo.Instance);
+		Load<NrShopPackageInfo>("shoppackage.ndt", TableShopPackageInfo.Instance);
+		Load<NrShopResourceDataInfo>("shopresource.ndt", TableShopResourceInfo.Instance);
+		Load<NrShopStaminaDataInfo>("shopstamina.ndt", TableShopStaminaInfo.Instance);
+		Load<NrGoldShopItemInfo>("goldshopitem.ndt", TableGoldShopItemInfo.Instance);
+		Load<NrTablePvpShopItemInfo>("pvpshopitem.ndt", TablePvpShopItemInfo.Instance);
+		Load<NrTablePvpShopItemPriceInfo>("pvpshopitemprice.ndt", TablePvpShopItemPriceInfo.Instance);
+		Load<NrPackageInfoData>("package.ndt", TablePackageInfo.Instance);
+		Load<NrPackageItemLabelInfo>("packageitemlabel.ndt", TablePackageItemLabel.Instance);
 
 		// buildings, territory and field
+		Load<NrBuildingDataInfo>("building.ndt", TableBuildingInfo.Instance);
+		Load<NrBuildingDetailInfoData>("buildingdetail.ndt", TableBuildingDetailInfo.Instance);
+		Load<NrBarrackDataInfo>("barrack.ndt", TableBarrackInfo.Instance);
+		Load<NrFieldIsleInfo>("fieldisle.ndt", TableFieldIsleInfo.Instance);
+		Load<NrFieldResourceInfo>("fieldresource.ndt", TableFieldResourceInfo.Instance);
+		Load<NrForestDataInfo>("forest.ndt", TableForestInfo.Instance);
+		Load<NrChaoticData>("chaotic.ndt", TableChaoticInfo.Instance);
+		Load<NrTerritoryNpcTooltipInfo>("territorynpctooltip.ndt", TableTerritoryNpcTooltipInfo.Instance);
+		Load<NrPubDataInfo>("pub.ndt", TablePubInfo.Instance);
+		Load<NrHelpInfo>("help.ndt", TableHelpInfo.Instance);
 
 		// guild, TableT / GameDataT
 
 		// heroes
+		Load<NrTableHeroInfoData>("hero.ndt", TableHeroInfo.Instance);
+		Load<NrTableHeroLevelInfoData>("herolevel.ndt", TableHeroLevelInfo.Instance);
+		Load<NrTableHeroAdditionalBuffInfoData>("heroadditionalbuff.ndt", TableHeroAdditionalBuffInfo.Instance);
+		Load<NrTableHeroPieceRecipeData>("heropiecerecipe.ndt", TableHeroPieceRecipe.Instance);
+		Load<NrTableHeroPromotionRecipeData>("heropromotionrecipe.ndt", TableHeroPromotionRecipe.Instance);
 
 		// quests, story and adventure
 
@@ -49,5 +81,6 @@ public static class GameTables
 		// client records
 
 		// world map
+		Load<NrLegendEmperorInfo>("legendemperor.ndt", TableLegendEmperorInfo.Instance);
 	}
 }
