@@ -64,7 +64,7 @@ public class WWWBehaviour : MonoBehaviour {
 
 		using (WWW www = new WWW(url)) {
 			NDebug.Log ("Before WWW");     
-			yield return www;
+			while (!www.isDone) { }
 			NDebug.Log ("After WWW");    
 
 			if (string.IsNullOrEmpty(www.error)) {
@@ -78,5 +78,6 @@ public class WWWBehaviour : MonoBehaviour {
 				isError = true;
 			}
 		}
+		yield break;
 	}
 }
