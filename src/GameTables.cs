@@ -119,6 +119,10 @@ public static class GameTables
 		Load<NrNdtVersion>("ndtversion.ndt", TableNdtVersion.Instance);
 
 		// inventory, guild gifts, hero items
+		Load<NrEquipBattlePowerDataInfo>("equipbattlepower.ndt", TableEquipBattlePowerDataInfo.Instance);
+		Load<NrEquipmentBuffInfo>("equipmentbuff.ndt", TableEquipmentBuffInfo.Instance);
+		Load<NrGuildGiftInfo>("guildgift.ndt", TableGuildGift.Instance);
+		Load<NrGuildGiftLevelInfo>("guildgiftlevel.ndt", TableGuildGiftLevel.Instance);
 
 		// client records
 

@@ -155,14 +155,14 @@ public class Inventory : NrTSingleton<Inventory>
 
 	/// <summary>
 	/// Returns the shared cache list, which is cleared and refilled by the next equipment query;
-	/// copy it if it has to outlive that call. States 3 and 4 are DISASSEMBLING and KEEP.
+	/// copy it if it has to outlive that call. State 3 is DISASSEMBLING.
 	/// </summary>
 	public List<COMMON.EQUIPMENT_INFO> GetEquipmentsExceptDisassemble()
 	{
 		_listEquips_ForCache.Clear();
 		for( int i = 0 ; i < m_equipments.Count ; i++ )
 		{
-            if (m_equipments[i]._state == 3 || m_equipments[i]._state == 4)
+            if (m_equipments[i]._state == 3)
 			{
                 continue;
             }
@@ -374,7 +374,7 @@ public class Inventory : NrTSingleton<Inventory>
 	/// </summary>
 	public bool UseTreasure(int kind, int num)
 	{
-		if (kind / 210000 == 1)
+		if (kind / 210000 == 1 && kind < 220000)
 		{
 			 TreasureInven.AddTreasure(kind, num);
 		}
@@ -835,6 +835,12 @@ public class Inventory : NrTSingleton<Inventory>
 				return true;
 			}
 		}
+
+		if( DisassemblingEquipment != null && DisassemblingEquipment._id == i_id )
+		{
+			DisassemblingEquipment = null;
+			return true;
+		}
 		return false;
 	}
 
@@ -886,6 +892,9 @@ public class Inventory : NrTSingleton<Inventory>
 
 	public bool HasDisassemblingEquip()
 	{
+		if( DisassemblingEquipment != null )
+			return true;
+
         foreach (COMMON.EQUIPMENT_INFO item in m_equipments)
         {
 			if( item._state == (int)EQUIPMENT_STATE.DISASSEMBLING )

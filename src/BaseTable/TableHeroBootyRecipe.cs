@@ -29,11 +29,6 @@ namespace BaseTable
                 string dropInfoTemp = string.Empty;
                 row.GetColumn( columnIndex++, out dropInfoTemp );
 
-                // An empty drop-info column returns from SetData at once, so the need-items column
-                // is never read and NeedItems stays empty.
-                if( string.IsNullOrEmpty( dropInfoTemp ) )
-                    return;
-
                 var seperators = new char[] { ';' };
                 string[] RecipeCountArray = dropInfoTemp.Split( seperators );
 
