@@ -12,3 +12,4 @@ namespace NrCommand { }
 namespace NrInterface { }
 namespace AStarPath { }
 namespace ErrorCode.ERROR_CODE { }
+namespace PD.Quest { }

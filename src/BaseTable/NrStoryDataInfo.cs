@@ -4,6 +4,7 @@ using NDataReader = NLibCs.NDataReader;
 using MultiLanguage = NLibCs.NTextManager;
 using NTextManager = NLibCs.NTextManager;
 using System.Text.RegularExpressions;
+using QUEST = PD.QUEST;
 
 namespace BaseTable
 {

@@ -1,6 +1,7 @@
 using MultiLanguage = NLibCs.NTextManager;
 using NTextManager = NLibCs.NTextManager;
 using NDataReader = NLibCs.NDataReader;
+using QUEST = PD.QUEST;
 
 namespace BaseTable
 {
