@@ -68,6 +68,13 @@ public static class GameTables
 		// heroes
 
 		// quests, story and adventure
+		Load<NrQuestDataInfo>("quest.ndt", TableQuestInfo.Instance);
+		Load<NrTreasureCollectionInfo>("treasurecollection.ndt", TableTreasureCollectionInfo.Instance);
+		Load<NrChallengeQuestDataInfo>("challengequest.ndt", TableChallengeQuestInfo.Instance);
+		Load<NrStoryDataInfo>("story.ndt", TableStoryInfo.Instance);
+		Load<NrStoryQuestDataInfo>("storyquest.ndt", TableStoryQuestInfo.Instance);
+		Load<NrStoryQuestRewardDataInfo>("storyquestreward.ndt", TableStoryQuestRewardInfo.Instance);
+		Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance);
 
 		// events, rewards, gambling, chat filters, versions
 

@@ -1,0 +1,186 @@
+using System;
+using System.IO;
+using System.Linq;
+using BaseTable;
+using NLibCs;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("Game")]
+	public class QuestStoryTableTests
+	{
+		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
+		{
+			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
+		}
+
+		/// <summary>
+		/// Texts load first, as at the start: the shipped file, then a few texts of the test rows.
+		/// </summary>
+		static void LoadTexts()
+		{
+			Assert.True(NTextManager.Instance.Load(Path.Combine(TestPaths.Data, "StreamingAssets", "text.txt")));
+			Assert.True(NTextManager.Instance.LoadFrom("[Table]\nCQ_CONTENTS_2001\tWin battles\nCQ_CONTENTS_2002\tCollect the {0}\n"
+				+ "TREASURE_SET_7001\tJade Set\nSTORY_CONTENTS_3001\tSail to the isle\n"));
+		}
+
+		static NDataReader.Row Row(params object[] cells)
+		{
+			return new NDataReader.Row(string.Join("\t", cells));
+		}
+
+		static T Parse<T>(params object[] cells) where T : ISetRow, new()
+		{
+			var data = new T();
+			data.SetData(Row(cells));
+			return data;
+		}
+
+		[Fact]
+		public void Quests_LoadRewardListsAndChallengeQuests()
+		{
+			LoadTexts();
+			Assert.Equal(3, Load<NrQuestDataInfo>("quest.ndt", TableQuestInfo.Instance));
+			var quests = TableQuestInfo.Instance;
+			var first = quests.Get(1001);
+			Assert.Equal((1, 10, 1, 1, "QUEST_SUBJECT_1001", "QUEST_CONTENTS_1001"),
+				(first.RequriedCastleLevel, first.ConditionKind, first.ConditionValue, first.TargetValue, first.Subject, first.Contents));
+			Assert.Empty(first.RequiredQuests);
+			Assert.Equal(2, first.Rewards.Count);
+			var rewards = first.GetQuestEnum();
+			Assert.True(rewards.MoveNext() && rewards.Current != null);
+			var second = quests.Get(1002);
+			Assert.Equal(new[] { 1001, 1003 }, second.RequiredQuests);
+			Assert.Single(second.Rewards);
+			Assert.Equal((2, 1, 1, 7), (second.RecommandedIndex, second.ValidSwitch, second.RecommandLabel, second.CashpackKind));
+			Assert.Empty(quests.Get(1003).Rewards);
+			Assert.Null(quests.Get(9999));
+			var kinds = new System.Collections.Generic.List<int>();
+			var e = quests.GetEnum();
+			while (e.MoveNext())
+				kinds.Add(e.Current.Key);
+			Assert.Equal(new[] { 1001, 1002, 1003 }, kinds);
+
+			Assert.Equal(2, Load<NrTreasureCollectionInfo>("treasurecollection.ndt", TableTreasureCollectionInfo.Instance));
+			Assert.Equal("TREASURE_SET_7001", TableTreasureCollectionInfo.Instance.GetFromSkillKind(7001).TreasureSetName);
+			Assert.Null(TableTreasureCollectionInfo.Instance.GetFromSkillKind(1));
+
+			Assert.Equal(3, Load<NrChallengeQuestDataInfo>("challengequest.ndt", TableChallengeQuestInfo.Instance));
+			var challenges = TableChallengeQuestInfo.Instance;
+			var tiers = challenges.Get(2001);
+			Assert.Equal((100, 0, 2), (tiers.conditionKind, tiers.conditionValue, tiers.questOder));
+			Assert.Equal(new long[] { 5, 0, 9, 0 }, tiers.targetValues.Take(4));
+			Assert.Equal(new[] { 100, 0, 300, 0 }, tiers.rewardGolds.Take(4));
+			Assert.Equal(3, tiers.MaxLevel);
+			Assert.Equal(("CQ_TITLE_2001", "Win battles"), (tiers.Title, tiers.GetContentsString()));
+			Assert.Equal(new[] { "ach_first", "ach_second" }, tiers.GameCenterAchievement);
+			Assert.Equal(new[] { "CgkI-a1", "CgkI-b2" }, tiers.PlayGamesAchievement);
+
+			// Kind 540 names the treasure set that gives the skill; an unknown set gives "".
+			Assert.Equal("Collect the Jade Set", challenges.Get(2002).GetContentsString());
+			var last = challenges.Get(2003);
+			Assert.Equal((30, 99L, 5000, "CQ_TITLE_2003", 3), (last.MaxLevel, last.targetValues[29], last.rewardGolds[29], last.Title, last.questOder));
+			Assert.Empty(last.GameCenterAchievement);
+			Assert.Equal(string.Empty, last.GetContentsString());
+			Assert.Null(challenges.Get(9999));
+		}
+
+		[Fact]
+		public void Story_LoadStoriesQuestsRewardsAndTriggers()
+		{
+			LoadTexts();
+			Assert.Equal(2, Load<NrStoryDataInfo>("story.ndt", TableStoryInfo.Instance));
+			var story = TableStoryInfo.Instance.Get(3001);
+			Assert.Equal(("The first voyage", "story_map01", (short)120, (short)-45, 60L, (byte)1), (story.Subject, story.MapFile, story.HomeX, story.HomeY, story.DuringMinute, story.RewardType));
+			Assert.Equal((2, 2), (story.BuffRewards.Count, story.ItemRewards.Count));
+			Assert.Equal("Sail to the isle", story.Contents);
+			Assert.Contains("noTextGroup", story.Objective);
+			var other = TableStoryInfo.Instance.Get(3002);
+			Assert.Equal(((short)0, (short)0, 0L), (other.HomeX, other.HomeY, other.DuringMinute));
+			Assert.Contains("noTextGroup", other.Subject);
+			Assert.Empty(other.BuffRewards);
+			Assert.Empty(other.ItemRewards);
+			Assert.Null(TableStoryInfo.Instance.Get(1));
+
+			Assert.Equal(3, Load<NrStoryQuestDataInfo>("storyquest.ndt", TableStoryQuestInfo.Instance));
+			Assert.Equal(new[] { 4001, 4002 }, TableStoryQuestInfo.Instance.Get(1).Select(q => q.Kind));
+			var q3 = TableStoryQuestInfo.Instance.Get(2).Single();
+			Assert.Equal(("SQ_DLG_4003_1", string.Empty), (q3.dialog1, q3.dialog3));
+			Assert.Null(TableStoryQuestInfo.Instance.Get(3));
+
+			Assert.Equal(2, Load<NrStoryQuestRewardDataInfo>("storyquestreward.ndt", TableStoryQuestRewardInfo.Instance));
+			var reward = TableStoryQuestRewardInfo.Instance.Get(1);
+			Assert.Equal((1000, 800, 500, 0, 10), (reward.Bread, reward.Wood, reward.Iron, reward.Silver, reward.Gold));
+			Assert.NotNull(reward.reward);
+			Assert.NotNull(TableStoryQuestRewardInfo.Instance.Get(2).reward);
+			Assert.Null(TableStoryQuestRewardInfo.Instance.Get(3));
+
+			Assert.Equal(3, Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance));
+			var triggers = TableStoryTriggerInfo.Instance;
+			var step1 = triggers.Get(5001, 1);
+			Assert.Equal((900001L, 10, -20, 2), (step1.StorySpawn.ID, step1.StorySpawn.X, step1.StorySpawn.Y, step1.StorySpawn.Guild));
+			Assert.NotNull(step1.StoryCommand);
+			Assert.NotNull(step1.StoryClear);
+			Assert.Equal((2, 1), (step1.InitDialog.Length, step1.MiddleDialog.Length));
+			Assert.All(step1.InitDialog, d => Assert.NotNull(d));
+
+			// Too few tokens leave a part null; dialogs need whole groups of three.
+			var step2 = triggers.Get(5001, 2);
+			Assert.Equal(30, step2.StorySpawn.X);
+			Assert.Null(step2.StoryCommand);
+			Assert.Null(step2.StoryClear);
+			Assert.Null(step2.InitDialog);
+			Assert.Null(step2.MiddleDialog);
+			var plain = triggers.Get(5002, 1);
+			Assert.Null(plain.StorySpawn);
+			Assert.NotNull(plain.StoryClear);
+			Assert.Null(triggers.Get(5002, 2));
+			Assert.Null(triggers.Get(5003, 1));
+
+			// The first spawn of an ID gives its position.
+			var pos = triggers.GetPos(5001, 900001);
+			Assert.Equal((10, -20, 2), (pos.PosX, pos.PosY, pos.GuildID));
+			Assert.Null(triggers.GetPos(5001, 1));
+			Assert.Null(triggers.GetPos(5002, 900001));
+		}
+
+		[Fact]
+		public void Rows_CompoundCellsMissingCellsAndDuplicates()
+		{
+			LoadTexts();
+			// Quest rewards: parts without ':' are skipped, a non-number throws; a duplicate kind
+			// keeps the first row.
+			var quest = Parse<NrQuestDataInfo>(7, 1, "0;", 0, 0, 0, "(5)&(1:2)&", "S", "C", 0, 0, 0, 0);
+			Assert.Single(quest.Rewards);
+			Assert.Empty(quest.RequiredQuests);
+			Assert.Throws<FormatException>(() => Parse<NrQuestDataInfo>(7, 1, 0, 0, 0, 0, "(x:1)"));
+			Assert.Equal(3, Load<NrQuestDataInfo>("quest.ndt", TableQuestInfo.Instance));
+			TableQuestInfo.Instance.Add(Parse<NrQuestDataInfo>(1001, 9, 0));
+			Assert.Equal(1, TableQuestInfo.Instance.Get(1001).RequriedCastleLevel);
+
+			// Challenge quests: all-zero targets give MaxLevel 0; "a-b" stays one achievement id.
+			var zero = Parse<NrChallengeQuestDataInfo>(new object[] { 1, 2, 3 }.Concat(Enumerable.Repeat((object)0, 60))
+				.Concat(new object[] { "T", "C", "x-y 12", "", 4 }).ToArray());
+			Assert.Equal((0, 4), (zero.MaxLevel, zero.questOder));
+			Assert.Equal(new[] { "x-y", "12" }, zero.GameCenterAchievement);
+
+			// Story rows: a buff cell without three values or an empty minute cell throws.
+			Assert.Throws<FormatException>(() => Parse<NrStoryDataInfo>(1, "S", "m", "(1:2)", 5, 0, "(1:2)"));
+			Assert.Throws<FormatException>(() => Parse<NrStoryDataInfo>(1, "S", "m", "(1:2)", ""));
+
+			// Story quest reward: a cell without "(id:count)" parts gives a zero reward.
+			Assert.NotNull(Parse<NrStoryQuestRewardDataInfo>(3, 0, 0, 0, 0, 0, "5").reward);
+
+			// Story trigger: a later row of the same step replaces it; a token count that is no
+			// multiple of three leaves the dialogs null.
+			Assert.Equal(3, Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance));
+			var again = Parse<NrStoryTriggerDataInfo>(5001, 1, "-", "(900001:50:60:3:1)", "", "", "-", "(1:a:b:2)", "(1:a:b)");
+			TableStoryTriggerInfo.Instance.Add(again);
+			Assert.Same(again, TableStoryTriggerInfo.Instance.Get(5001, 1));
+			Assert.Null(again.InitDialog);
+			Assert.Single(again.MiddleDialog);
+			Assert.Equal(10, TableStoryTriggerInfo.Instance.GetPos(5001, 900001).PosX);
+		}
+	}
+}
