@@ -101,6 +101,7 @@ public static class GameTables
 		Load<NrStoryQuestDataInfo>("storyquest.ndt", TableStoryQuestInfo.Instance);
 		Load<NrStoryQuestRewardDataInfo>("storyquestreward.ndt", TableStoryQuestRewardInfo.Instance);
 		Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance);
+		Load<NrAdventureStepDataInfo>("adventurestep.ndt", TableAdventureStepInfo.Instance);
 
 		// events, rewards, gambling, chat filters, versions
 		Load<NrMonthlyBonusPointData>("monthlybonuspoint.ndt", TableMonthlyBonusPointInfo.Instance);

@@ -146,6 +146,28 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void Adventure_LoadStepsWithRewardLists()
+		{
+			Assert.Equal(3, Load<NrAdventureStepDataInfo>("adventurestep.ndt", TableAdventureStepInfo.Instance));
+			var steps = TableAdventureStepInfo.Instance.Get(6001);
+			Assert.Equal(new[] { 1, 2 }, steps.Select(s => s.Adventure_Stage_Step));
+			var step = steps[0];
+			Assert.Equal((300L, 8001, 5, 1, 2, 100, 80), (step.Adventure_Stage_Step_Time, step.Monster_Kind, step.Adventure_Stage_Step_Level,
+				step.Adventure_Stage_Step_Wall, step.Ai_Type, step.Adventure_Ship_Damage_Rate, step.Adventure_Army_Damage_Rate));
+			Assert.Equal(new[] { (101, 5), (102, 1) }, step.Adventure_RewardItem.Select(r => (r.itemKind, r.itemCnt)));
+			Assert.Equal(new[] { (201, 3, 50), (202, 1, 25) }, step.Adventure_RandomRewardItem1.Select(r => (r.itemKind, r.itemCount, r.probability)));
+			Assert.Equal(new[] { (301, 1, 10) }, step.Adventure_RandomRewardItem2.Select(r => (r.itemKind, r.itemCount, r.probability)));
+			Assert.Equal(new[] { (302, 2, 5), (303, 1, 1) }, steps[1].Adventure_RandomRewardItem2.Select(r => (r.itemKind, r.itemCount, r.probability)));
+			Assert.Single(TableAdventureStepInfo.Instance.Get(6002));
+			Assert.Null(TableAdventureStepInfo.Instance.Get(6003));
+
+			// A repeated step is appended, not replaced; an empty reward cell throws.
+			TableAdventureStepInfo.Instance.Add(Parse<NrAdventureStepDataInfo>(6001, 1, 0, 0, 0, 0, 0, 0, 0, "(1:1)", "(2:1:1)", "(3:1:1)"));
+			Assert.Equal(new[] { 1, 2, 1 }, TableAdventureStepInfo.Instance.Get(6001).Select(s => s.Adventure_Stage_Step));
+			Assert.Throws<ArgumentOutOfRangeException>(() => Parse<NrAdventureStepDataInfo>(6001, 1, 0, 0, 0, 0, 0, 0, 0, "", "(2:1:1)", "(3:1:1)"));
+		}
+
+		[Fact]
 		public void Rows_CompoundCellsMissingCellsAndDuplicates()
 		{
 			LoadTexts();
