@@ -13,6 +13,7 @@ public class Launcher : MonoBehaviour
 		NDebug.Log("Launcher: the game starts.");
 
 		LoadData();
+		yield return StartCoroutine(ExchangePacket());
 
 		NDebug.Log("Launcher: all steps done, quitting.");
 		Application.Quit();
@@ -40,6 +41,41 @@ public class Launcher : MonoBehaviour
 
 		NDebug.Log("Launcher: tables:");
 		GameTables.LoadAll(Path.Combine(Application.streamingAssetsPath, "ndt"));
+	}
+
+	/// <summary>
+	/// Connects to the game server of the build settings, sends one message and prints the packet
+	/// that comes back (waiting at most 5 seconds), then closes the connection.
+	/// </summary>
+	IEnumerator ExchangePacket()
+	{
+		BS_ProjectCOF cof = NBuildSettings.Instance.projectCOF;
+		PROTOCOL.GameNetFB net = new PROTOCOL.GameNetFB();
+		bool answered = false;
+		net.CbPacketProc = (data, header) =>
+		{
+			var nfy = PROTOCOL.FLATBUFFERS.GS_RELOGIN_QA_TEST_NFY.GetRootAsGS_RELOGIN_QA_TEST_NFY(new FlatBuffers.ByteBuffer(data));
+			NDebug.Log("Launcher: game server answered packet {0} ({1}), size {2}, Type {3}", (PROTOCOL.GAME.ID.ePACKET_ID)header.PacketId, header.PacketId, header.Size, nfy.Type);
+			answered = true;
+			return header.Size;
+		};
+		net.CbDisconnectProc = () => NDebug.Log("Launcher: the game server closed the connection.");
+
+		if (!net.Connect(cof.ServerIP, cof.ServerPort))
+		{
+			NDebug.LogError("Launcher: can't connect to the game server {0}:{1}", cof.ServerIP, cof.ServerPort);
+			yield break;
+		}
+		NDebug.Log("Launcher: connected to the game server {0}:{1}, sending GS_RELOGIN_QA_TEST_NFY", cof.ServerIP, cof.ServerPort);
+		FlatBuffers.NFlatBufferBuilder.SendBytes<PROTOCOL.FLATBUFFERS.GS_RELOGIN_QA_TEST_NFY>(PROTOCOL.GAME.ID.ePACKET_ID.GS_RELOGIN_QA_TEST_NFY,
+			() => PROTOCOL.FLATBUFFERS.GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(FlatBuffers.NFlatBufferBuilder.FBB, 7));
+
+		float until = Time.time + 5f;
+		while (!answered && net.isConnected && Time.time < until)
+			yield return null;
+		if (!answered)
+			NDebug.LogError("Launcher: no answer from the game server");
+		net.Quit();
 	}
 
 	void Update()
