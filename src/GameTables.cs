@@ -79,6 +79,7 @@ public static class GameTables
 		// inventory, guild gifts, hero items
 
 		// client records
+		Load<NrEquipAbilityCostInfo>("equipabilitycost.ndt", TableEquipAbilityCostInfo.Instance);
 
 		// world map
 		Load<NrLegendEmperorInfo>("legendemperor.ndt", TableLegendEmperorInfo.Instance);

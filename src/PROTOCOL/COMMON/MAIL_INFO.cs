@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NrInterface;
-using DEFINE = NewGame.DEFINE;
 
 namespace PROTOCOL.COMMON
 {
