@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using NLibCs;
 using BaseTable;
@@ -14,6 +15,14 @@ public static class GameTables
 	{
 		int rows = NDataGenericLoader.Load<TRow>(Path.Combine(_root, file), table);
 		NDebug.Log("table {0}: {1} rows", file, rows);
+	}
+
+	// TableT tables load through their game data, from paths under the streaming assets folder.
+	static void Load<T>(GameDataT<T> data) where T : class
+	{
+		data.Load(Path.Combine(_root, ".."));
+		foreach (KeyValuePair<string, ITableT> table in data.Tables)
+			NDebug.Log("table {0}: {1} rows", table.Key, table.Value.Count);
 	}
 
 	public static void LoadAll(string ndtRoot)
@@ -64,6 +73,18 @@ public static class GameTables
 		Load<NrHelpInfo>("help.ndt", TableHelpInfo.Instance);
 
 		// guild, TableT / GameDataT
+		Load<NrGuildResearchInfo>("guildresearch.ndt", TableGuildResearchInfo.Instance);
+		Load<NrGuildResearchUIInfo>("guildresearchui.ndt", TableGuildResearchUIInfo.Instance);
+		Load<NrGuildSkillInfo>("guildskill.ndt", TableGuildSkillInfo.Instance);
+		Load<NrGuildSkillUIInfo>("guildskillui.ndt", TableGuildSkillUIInfo.Instance);
+		Load<NrGuildAuthDataInfo>("guildauth.ndt", TableGuildAuthInfo.Instance);
+		Load<NrGuildRankAuthorityInfo>("guildrankauthority.ndt", TableGuildRankAuthorityInfo.Instance);
+		Load<NrGuildAttendanceReward>("guildattendancereward.ndt", TableGuildAttendanceReward.Instance);
+		Load<NrGuildActiveSkillDataInfo>("guildactiveskill.ndt", TableGuildActiveSkillInfo.Instance);
+		Load<NrGuildNationalFlagInfo>("guildnationalflag.ndt", TableGuildNationalFlagInfo.Instance);
+		Load<NrGuildSymbolDataInfo>("guildsymbol.ndt", TableGuildSymbolInfo.Instance);
+		Load(GD_Guild.Instance);
+		Load(GD_Monster.Instance);
 
 		// heroes
 		Load<NrTableHeroInfoData>("hero.ndt", TableHeroInfo.Instance);
@@ -75,6 +96,27 @@ public static class GameTables
 		// quests, story and adventure
 
 		// events, rewards, gambling, chat filters, versions
+		Load<NrMonthlyBonusPointData>("monthlybonuspoint.ndt", TableMonthlyBonusPointInfo.Instance);
+		Load<NrMonthlyBonusInfo>("monthlybonus.ndt", TableMonthlyBonusInfo.Instance);
+		Load<NrDailyEventInfoData>("dailyevent.ndt", TableDailyEventInfo.Instance);
+		Load<NrDailyEventMissionInfoData>("dailyeventmission.ndt", TableDailyEventMissionInfo.Instance);
+		Load<NrDailyEventRewardInfoData>("dailyeventreward.ndt", TableDailyEventRewardInfo.Instance);
+		Load<NrDailyEventWeekRewardInfoData>("dailyeventweekreward.ndt", TableDailyEventWeekRewardInfo.Instance);
+		Load<NrTableDailyBonusInfo>("dailybonus.ndt", TableDailyBonusInfo.Instance);
+		Load<NrDailyPointData>("dailypoint.ndt", TableDailyPointInfo.Instance);
+		Load<NrFreeRewardData>("freereward.ndt", TableFreeReward.Instance);
+		Load<NrTableArenaDailyRewardInfoData>("arenadailyreward.ndt", TableArenaDailyRewardInfo.Instance);
+		Load<NrTableArenaSeasonRewardInfoData>("arenaseasonreward.ndt", TableArenaSeasonRewardInfo.Instance);
+		Load<NrBattlePowerRewardInfo>("battlepowerreward.ndt", TableRewardBattlePowerDataInfo.Instance);
+		Load<NrPlatformRewardInfo>("platformreward.ndt", TablePlatformRewardInfo.Instance);
+		Load<NrChatPointInfoData>("chatpoint.ndt", TableChatPointInfo.Instance);
+		Load<NrGambleDartDataInfo>("gambledart.ndt", TableGambleDartInfo.Instance);
+		Load<NrGambleDiceDataInfo>("gambledice.ndt", TableGambleDiceInfo.Instance);
+		Load<NrGamblingHouseDataInfo>("gamblinghouse.ndt", TableGamblingHouseInfo.Instance);
+		Load<NrGamblingInfo>("gambling.ndt", TableGamblingInfo.Instance);
+		Load<NrFilteringInfo>("filtering.ndt", TableFiltering.Instance);
+		Load<NrFilteringInfo>("chatfiltering.ndt", TableChatFiltering.Instance);
+		Load<NrNdtVersion>("ndtversion.ndt", TableNdtVersion.Instance);
 
 		// inventory, guild gifts, hero items
 
