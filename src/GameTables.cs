@@ -94,6 +94,14 @@ public static class GameTables
 		Load<NrTableHeroPromotionRecipeData>("heropromotionrecipe.ndt", TableHeroPromotionRecipe.Instance);
 
 		// quests, story and adventure
+		Load<NrQuestDataInfo>("quest.ndt", TableQuestInfo.Instance);
+		Load<NrTreasureCollectionInfo>("treasurecollection.ndt", TableTreasureCollectionInfo.Instance);
+		Load<NrChallengeQuestDataInfo>("challengequest.ndt", TableChallengeQuestInfo.Instance);
+		Load<NrStoryDataInfo>("story.ndt", TableStoryInfo.Instance);
+		Load<NrStoryQuestDataInfo>("storyquest.ndt", TableStoryQuestInfo.Instance);
+		Load<NrStoryQuestRewardDataInfo>("storyquestreward.ndt", TableStoryQuestRewardInfo.Instance);
+		Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance);
+		Load<NrAdventureStepDataInfo>("adventurestep.ndt", TableAdventureStepInfo.Instance);
 
 		// events, rewards, gambling, chat filters, versions
 		Load<NrMonthlyBonusPointData>("monthlybonuspoint.ndt", TableMonthlyBonusPointInfo.Instance);
@@ -125,6 +133,7 @@ public static class GameTables
 		Load<NrGuildGiftLevelInfo>("guildgiftlevel.ndt", TableGuildGiftLevel.Instance);
 
 		// client records
+		Load<NrEquipAbilityCostInfo>("equipabilitycost.ndt", TableEquipAbilityCostInfo.Instance);
 
 		// world map
 		Load<NrLegendEmperorInfo>("legendemperor.ndt", TableLegendEmperorInfo.Instance);
