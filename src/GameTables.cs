@@ -131,6 +131,8 @@ public static class GameTables
 		Load<NrEquipmentBuffInfo>("equipmentbuff.ndt", TableEquipmentBuffInfo.Instance);
 		Load<NrGuildGiftInfo>("guildgift.ndt", TableGuildGift.Instance);
 		Load<NrGuildGiftLevelInfo>("guildgiftlevel.ndt", TableGuildGiftLevel.Instance);
+		Load<NrCombinationItemInfo>("combinationitem.ndt", TableCombinationItemInfo.Instance);
+		Load<NrTableHeroBootyRecipeData>("herobootyrecipe.ndt", TableHeroBootyRecipe.Instance);
 
 		// client records
 		Load<NrEquipAbilityCostInfo>("equipabilitycost.ndt", TableEquipAbilityCostInfo.Instance);
