@@ -29,7 +29,7 @@ namespace RPU
 	public enum AssetCacheGroup
 	{
 		/// <summary>
-		/// Group values begin at 0. MAX_COUNT is 4, which covers the four groups before None.
+		/// Group values begin at 0. Max is 4, which covers the four groups before None.
 		/// </summary>
 		DontDestroy,
 		DestroyLoadLevel,
@@ -40,6 +40,6 @@ namespace RPU
 		/// <summary>
 		/// Has the same value as None (4). Converting 4 back to a name may give either member.
 		/// </summary>
-		MAX_COUNT = 4
+		Max = 4
 	}
 }

@@ -287,7 +287,7 @@ namespace RPU
                         Debug.LogError (string.Format ("RPU: {0} - {1}", www_.error, www_.url));
                     }
 
-                    if (assetCacheGroup_ < AssetCacheGroup.Max)
+                    if (!isError && assetCacheGroup_ < AssetCacheGroup.Max)
 						AddToAssetCache(assetCacheGroup_, keySubPath_, www_.assetBundle);
 
 					for (var i=0; i<callbackList_.Count; ++i)
@@ -371,7 +371,7 @@ namespace RPU
 				bool isIncluded = GetHTTPVersionedFilePath_(keySubPath, out fullURL, out version, out fileSize);
                 if (isIncluded)
                 {
-                    var v = (int)(version * 100);
+                    var v = (int)Math.Round(version * 100);
                     return WWW.LoadFromCacheOrDownload(fullURL, v);
                 }
 
@@ -670,7 +670,7 @@ namespace RPU
         #region TeldetecCache
         public static void InitiailzeCustumCaching_WithOutReadCachelist(string localRoot)
         {
-            TeldetecCache.InitiailzeCustumCaching_WithOutReadCachelist(localRoot_);
+            TeldetecCache.InitiailzeCustumCaching_WithOutReadCachelist(localRoot);
         }
 
         public static void AddCacheListIncludeFileSize(string url, int nVersion, long fFilesize)

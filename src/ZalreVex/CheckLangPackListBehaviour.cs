@@ -117,8 +117,8 @@ public class CheckLangPackListBehaviour : MonoBehaviour {
                 if (DivisonQueue.Count != 0) {
                     // The next group size comes from DivisonQueue.
                     division = DivisonQueue.Dequeue();
-                    workPack.Clear();
                 }
+                workPack.Clear();
                        
             }
         }

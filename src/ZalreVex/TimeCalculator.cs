@@ -48,7 +48,7 @@ namespace ZalreVex
                 nowSize = 1;
 
             // With 10 s elapsed and 25 of 100 units handled, the total is 40 s and 30 s remain.
-            int totalTime = Convert.ToInt32(passedTime * totalSize / nowSize);
+            int totalTime = Convert.ToInt32(Math.Min(passedTime * totalSize / nowSize, int.MaxValue));
             var leftTime = Convert.ToInt32(totalTime - passedTime);
             return leftTime;
         }

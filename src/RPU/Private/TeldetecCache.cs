@@ -141,6 +141,7 @@ namespace RPU.Private
 
         internal static void AddCacheList(string url, int nVersion)
         {
+            url = url.ToLower();
             CacheItem item = null;
             cacheList_.TryGetValue(url, out item);
             if (item == null)
@@ -158,6 +159,7 @@ namespace RPU.Private
 
         internal static void AddCacheListIncludeFileSize(string url, int nVersion, long fFilesize)
         {
+            url = url.ToLower();
             CacheItem item = null;
             cacheList_.TryGetValue(url, out item);
             if (item == null)
