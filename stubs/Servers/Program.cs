@@ -16,6 +16,8 @@ namespace Servers
 				return 1;
 			BS_ProjectCOF cof = NBuildSettings.Instance.projectCOF;
 
+			GameServer game = new GameServer(cof.ServerIP, cof.ServerPort);
+			game.Start();
 			PatchServer patch = new PatchServer(cof.StorageServerIP, cof.StorageServerPort, Path.Combine(Path.GetDirectoryName(settings), "..", "patch"));
 			patch.Start();
 
@@ -24,6 +26,7 @@ namespace Servers
 			Console.WriteLine("Servers: running, Ctrl+C stops them.");
 			stop.WaitOne();
 
+			game.Stop();
 			patch.Stop();
 			return 0;
 		}
