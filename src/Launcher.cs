@@ -190,6 +190,7 @@ public class Launcher : MonoBehaviour
 	/// </summary>
 	IEnumerator PatchLangPacks()
 	{
+		// The patch comes before LoadData, so it reads the patch server's address from the settings itself.
 		NBuildSettings.Instance.Load(Path.Combine(Application.streamingAssetsPath, NBuildSettings.FILE_NAME));
 		BS_ProjectCOF cof = NBuildSettings.Instance.projectCOF;
 		m_local_root = Application.persistentDataPath;
