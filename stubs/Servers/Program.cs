@@ -18,6 +18,8 @@ namespace Servers
 
 			GameServer game = new GameServer(cof.ServerIP, cof.ServerPort);
 			game.Start();
+			PatchServer patch = new PatchServer(cof.StorageServerIP, cof.StorageServerPort, Path.Combine(Path.GetDirectoryName(settings), "..", "patch"));
+			patch.Start();
 
 			ManualResetEvent stop = new ManualResetEvent(false);
 			Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };
@@ -25,6 +27,7 @@ namespace Servers
 			stop.WaitOne();
 
 			game.Stop();
+			patch.Stop();
 			return 0;
 		}
 	}
