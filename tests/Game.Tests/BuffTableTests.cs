@@ -10,16 +10,13 @@ using GameLogic.BuffEx;
 using NLibCs;
 using Xunit;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class BuffTableTests
 	{
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
-		}
-
 		static TableBuffElemInfo LoadElems()
 		{
 			Assert.Equal(3, Load<NrBuffElemInfo>("buffelem.ndt", TableBuffElemInfo.Instance));

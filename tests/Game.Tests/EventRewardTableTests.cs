@@ -6,16 +6,13 @@ using BaseTable;
 using NLibCs;
 using Xunit;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class EventRewardTableTests
 	{
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
-		}
-
 		static NDataReader.Row Row(params object[] cells)
 		{
 			return new NDataReader.Row(string.Join("\t", cells));

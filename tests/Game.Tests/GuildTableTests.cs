@@ -7,17 +7,14 @@ using NLibCs;
 using Skill.Tree;
 using Xunit;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class GuildTableTests
 	{
 		static string Assets => Path.Combine(TestPaths.Data, "StreamingAssets");
-
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(Assets, "ndt", file), table);
-		}
 
 		static void LoadElems()
 		{

@@ -5,16 +5,13 @@ using BaseTable;
 using NLibCs;
 using Xunit;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class HeroTableTests
 	{
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
-		}
-
 		static void LoadText<TRow>(string text, ITable table) where TRow : ISetRow, new()
 		{
 			NDataReader dr = new NDataReader();

@@ -20,16 +20,13 @@ using Servers;
 using Xunit;
 using STATE = Inventory.EQUIPMENT_STATE;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class InventoryTests
 	{
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
-		}
-
 		/// <summary>Buff elements, items and craft materials as the table list loads them; a clean inventory.</summary>
 		static Inventory LoadItems()
 		{

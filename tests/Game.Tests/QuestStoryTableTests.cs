@@ -5,16 +5,13 @@ using BaseTable;
 using NLibCs;
 using Xunit;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class QuestStoryTableTests
 	{
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
-		}
-
 		/// <summary>
 		/// Texts load first, as at the start: the shipped file, then a few texts of the test rows.
 		/// </summary>

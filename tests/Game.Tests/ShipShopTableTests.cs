@@ -7,16 +7,13 @@ using DEFINE;
 using NLibCs;
 using Xunit;
 
+using static Game.Tests.TestPaths;
+
 namespace Game.Tests
 {
 	[Collection("Game")]
 	public class ShipShopTableTests
 	{
-		static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
-		{
-			return NDataGenericLoader.Load<TRow>(Path.Combine(TestPaths.Data, "StreamingAssets", "ndt", file), table);
-		}
-
 		static readonly (Func<NrShipDataInfo, GameDefine.eBUFF_STAT_KIND> get, string stat)[] StatKinds =
 		{
 			(s => s.GetUpgradePointStatKind(), "UPGRADE_POINT"),

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using NLibCs;
 
 namespace Game.Tests
 {
@@ -11,6 +12,14 @@ namespace Game.Tests
 		public static string Root { get; } = FindRoot();
 
 		public static string Data => Path.Combine(Root, "data");
+
+		/// <summary>
+		/// Loads a shipped table file through the game's loader.
+		/// </summary>
+		public static int Load<TRow>(string file, ITable table) where TRow : ISetRow, new()
+		{
+			return NDataGenericLoader.Load<TRow>(Path.Combine(Data, "StreamingAssets", "ndt", file), table);
+		}
 
 		static string FindRoot()
 		{
