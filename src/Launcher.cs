@@ -15,6 +15,7 @@ public class Launcher : MonoBehaviour
 	{
 		NDebug.Log("Launcher: the game starts.");
 
+		LoadSettings();
 		yield return StartCoroutine(PatchLangPacks());
 		LoadData();
 		OpenChatDatabase();
@@ -26,18 +27,24 @@ public class Launcher : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Reads the build settings, the texts, the const data and every table from the streaming assets.
+	/// Reads the build settings from the streaming assets; later steps take the servers from them.
 	/// </summary>
-	void LoadData()
+	void LoadSettings()
 	{
 		string settings = Path.Combine(Application.streamingAssetsPath, NBuildSettings.FILE_NAME);
 		bool loaded = NBuildSettings.Instance.Load(settings);
 		NDebug.Log("Launcher: build settings {0}: {1}", settings, loaded ? "loaded" : "not loaded");
 		foreach (IBSItem item in NBuildSettings.Instance.Items)
 			NDebug.Log("{0}:\n{1}", item.GetType().Name, item);
+	}
 
+	/// <summary>
+	/// Reads the installed texts, then the const data and every table from the streaming assets.
+	/// </summary>
+	void LoadData()
+	{
 		string texts = Path.Combine(Application.persistentDataPath, "lang", LANGUAGE, "text.txt");
-		loaded = NLibCs.NTextManager.Instance.Load(texts);
+		bool loaded = NLibCs.NTextManager.Instance.Load(texts);
 		NDebug.Log("Launcher: texts {0}: {1}, {2} texts", texts, loaded ? "loaded" : "not loaded", NLibCs.NTextManager.Instance.Count);
 
 		string consts = Path.Combine(Application.streamingAssetsPath, "ndt", "const_data.ndt");
@@ -190,8 +197,6 @@ public class Launcher : MonoBehaviour
 	/// </summary>
 	IEnumerator PatchLangPacks()
 	{
-		// The patch comes before LoadData, so it reads the patch server's address from the settings itself.
-		NBuildSettings.Instance.Load(Path.Combine(Application.streamingAssetsPath, NBuildSettings.FILE_NAME));
 		BS_ProjectCOF cof = NBuildSettings.Instance.projectCOF;
 		m_local_root = Application.persistentDataPath;
 
