@@ -242,17 +242,6 @@ namespace Game.Tests
 			Assert.False(inv.EquipmentBuffTable.Contains(3));
 		}
 
-		static void Pump(Func<bool> until)
-		{
-			Stopwatch clock = Stopwatch.StartNew();
-			while (!until() && clock.Elapsed < TimeSpan.FromSeconds(10))
-			{
-				NrTSingleton<NrUpdateProcessor>.Instance.Update();
-				Thread.Sleep(5);
-			}
-			Assert.True(until(), "timed out");
-		}
-
 		[Fact]
 		public void Requests_ReachTheGameServer()
 		{
@@ -290,7 +279,7 @@ namespace Game.Tests
 				inv.StartCreateTermEquipment(7000, 3);
 				inv.HeroItemInven.SetNewHeroBootyKinds(new List<int> { 360001 });
 				inv.HeroItemInven.ReqRemoveNewHeroBootyKinds();
-				Pump(() => { lock (answers) return answers.Count >= 3; });
+				NetworkTests.Pump(() => { lock (answers) return answers.Count >= 3; });
 				Thread.Sleep(50);
 			}
 			finally

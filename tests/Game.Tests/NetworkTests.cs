@@ -65,7 +65,7 @@ namespace Game.Tests
 			return text.ToString();
 		}
 
-		static void Pump(Func<bool> until)
+		internal static void Pump(Func<bool> until)
 		{
 			Stopwatch clock = Stopwatch.StartNew();
 			while (!until() && clock.Elapsed < TimeSpan.FromSeconds(10))
