@@ -46,6 +46,7 @@ public static class GameTables
 		Load<NrTermEquipmentInfoData>("termequipment.ndt", TableTermEquipmentInfo.Instance);
 		Load<NrInventoryFilterData>("inventoryfilter.ndt", TableInventoryFilterInfo.Instance);
 		Load<NrBootyInfoData>("booty.ndt", TableBootyInfo.Instance);
+		Load<NrTierColorInfo>("tiercolor.ndt", TableTierColorInfo.Instance);
 
 		// ships, shops and packages
 		Load<NrShipDataInfo>("ship.ndt", TableShipInfo.Instance);
@@ -71,6 +72,7 @@ public static class GameTables
 		Load<NrTerritoryNpcTooltipInfo>("territorynpctooltip.ndt", TableTerritoryNpcTooltipInfo.Instance);
 		Load<NrPubDataInfo>("pub.ndt", TablePubInfo.Instance);
 		Load<NrHelpInfo>("help.ndt", TableHelpInfo.Instance);
+		Load<NrRestrictionInfo>("restriction.ndt", TableRestrictionInfo.Instance);
 
 		// guild, TableT / GameDataT
 		Load<NrGuildResearchInfo>("guildresearch.ndt", TableGuildResearchInfo.Instance);

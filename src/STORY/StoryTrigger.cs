@@ -1,7 +1,7 @@
 namespace STORY
 {
 	/// <summary>
-	/// The NPC spawn of a story trigger step: the NPC's ID, its position and its guild. The
+	/// The NPC spawn of a story trigger step: the NPC's ID, its position, its guild and its kind. The
 	/// trigger table keeps the position per ID.
 	/// </summary>
 	public class StorySpawn
@@ -10,6 +10,7 @@ namespace STORY
 		public int X;
 		public int Y;
 		public int Guild;
+		public int Kind;
 
 		public StorySpawn(long id, int x, int y, int guild, int kind)
 		{
@@ -17,6 +18,7 @@ namespace STORY
 			X = x;
 			Y = y;
 			Guild = guild;
+			Kind = kind;
 		}
 	}
 
@@ -25,8 +27,15 @@ namespace STORY
 	/// </summary>
 	public class StoryCommand
 	{
+		public int Command;
+		public int Target;
+		public int Value;
+
 		public StoryCommand(int command, int target, int value)
 		{
+			Command = command;
+			Target = target;
+			Value = value;
 		}
 	}
 
@@ -35,8 +44,15 @@ namespace STORY
 	/// </summary>
 	public class StoryClear
 	{
+		public int Type;
+		public int Target;
+		public int Value;
+
 		public StoryClear(int type, int target, int value)
 		{
+			Type = type;
+			Target = target;
+			Value = value;
 		}
 	}
 
@@ -45,8 +61,15 @@ namespace STORY
 	/// </summary>
 	public class StoryDialog
 	{
+		public int Speaker;
+		public string Text;
+		public string Option;
+
 		public StoryDialog(int speaker, string text, string option)
 		{
+			Speaker = speaker;
+			Text = text;
+			Option = option;
 		}
 	}
 }

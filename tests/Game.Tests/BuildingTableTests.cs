@@ -165,6 +165,11 @@ namespace Game.Tests
 			var help = TableHelpInfo.Instance.Get(2);
 			Assert.Equal(("DLG_BARRACK", (short)2, "icon_barrack", "HELP_DESC_2", 2), (help.DLGNAME, help.PRIORITY, help.HELPICON_NAME, help.HELPDESC, help.GROUPTYPE));
 			Assert.Equal(2, TableHelpInfo.Instance.Count());
+
+			Assert.Equal(2, Load<NrRestrictionInfo>("restriction.ndt", TableRestrictionInfo.Instance));
+			var restriction = TableRestrictionInfo.Instance.Get(2);
+			Assert.Equal(("RESTRICTION_TITLE_2", "RESTRICTION_REASON_2", "RESTRICTION_MSG_2"), (restriction.title, restriction.reason, restriction.msg));
+			Assert.Null(TableRestrictionInfo.Instance.Get(3));
 		}
 
 		[Fact]

@@ -22,16 +22,6 @@ namespace Game.Tests
 			Assert.Equal(3, Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance));
 		}
 
-		/// <summary>
-		/// Tier colour rows have no table class in the game; this holds them for the loader.
-		/// </summary>
-		class RowList<T> : ITable where T : ISetRow
-		{
-			public List<T> Rows = new List<T>();
-			public void Clear() { Rows.Clear(); }
-			public void Add(ISetRow data) { Rows.Add((T)data); }
-		}
-
 		static T Row<T>(params object[] cells) where T : ISetRow, new()
 		{
 			var row = new T();
@@ -200,21 +190,22 @@ namespace Game.Tests
 			Assert.Equal("", filters.GetFilterText(1, 3));
 			Assert.Equal(0, filters.GetFilterValue(2, 0));
 
-			var tiers = new RowList<NrTierColorInfo>();
+			var tiers = TableTierColorInfo.Instance;
 			Assert.Equal(2, Load<NrTierColorInfo>("tiercolor.ndt", tiers));
-			var tier1 = tiers.Rows[0];
+			var tier1 = tiers.Get(1);
 			Assert.Equal(new Color(1f, 128 / 255f, 0f), tier1.ColorValue);
 			Assert.Equal(new Color(0f, 1f, 0f), tier1.TextColorValue);
 			Assert.Equal(KIND_OBJ.FX_UI_Equipment_Grade8, tier1.EffectValue);
 			Assert.Equal(KIND_OBJ.FX_Field_ShipFigurehead_08, tier1.GetFigureheadEffectKind(false));
 			Assert.Equal(KIND_OBJ.FX_Territory_ShipFigurehead_08, tier1.GetFigureheadEffectKind(true));
 			// Tier 2: empty colour (white), unknown effect names, empty field effect.
-			var tier2 = tiers.Rows[1];
+			var tier2 = tiers.Get(2);
 			Assert.Equal(Color.white, tier2.ColorValue);
 			Assert.Equal(new Color(0f, 0f, 1f), tier2.TextColorValue);
 			Assert.Equal(KIND_OBJ.Empty, tier2.EffectValue);
 			Assert.Equal(KIND_OBJ.Empty, tier2.GetFigureheadEffectKind(false));
 			Assert.Equal(KIND_OBJ.Empty, tier2.GetFigureheadEffectKind(true));
+			Assert.Null(tiers.Get(3));
 
 			var booty = TableBootyInfo.Instance;
 			Assert.Equal(2, Load<NrBootyInfoData>("booty.ndt", booty));

@@ -44,12 +44,12 @@ namespace Game.Tests
 			Assert.Equal((1, 10, 1, 1, "QUEST_SUBJECT_1001", "QUEST_CONTENTS_1001"),
 				(first.RequriedCastleLevel, first.ConditionKind, first.ConditionValue, first.TargetValue, first.Subject, first.Contents));
 			Assert.Empty(first.RequiredQuests);
-			Assert.Equal(2, first.Rewards.Count);
+			Assert.Equal(new[] { (1, 100), (2, 50) }, first.Rewards.Select(r => (r.Kind, r.Count)));
 			var rewards = first.GetQuestEnum();
-			Assert.True(rewards.MoveNext() && rewards.Current != null);
+			Assert.True(rewards.MoveNext() && rewards.Current == first.Rewards[0]);
 			var second = quests.Get(1002);
 			Assert.Equal(new[] { 1001, 1003 }, second.RequiredQuests);
-			Assert.Single(second.Rewards);
+			Assert.Equal((3, 10), (second.Rewards.Single().Kind, second.Rewards.Single().Count));
 			Assert.Equal((2, 1, 1, 7), (second.RecommandedIndex, second.ValidSwitch, second.RecommandLabel, second.CashpackKind));
 			Assert.Empty(quests.Get(1003).Rewards);
 			Assert.Null(quests.Get(9999));
@@ -90,7 +90,8 @@ namespace Game.Tests
 			Assert.Equal(2, Load<NrStoryDataInfo>("story.ndt", TableStoryInfo.Instance));
 			var story = TableStoryInfo.Instance.Get(3001);
 			Assert.Equal(("The first voyage", "story_map01", (short)120, (short)-45, 60L, (byte)1), (story.Subject, story.MapFile, story.HomeX, story.HomeY, story.DuringMinute, story.RewardType));
-			Assert.Equal((2, 2), (story.BuffRewards.Count, story.ItemRewards.Count));
+			Assert.Equal(new[] { (11, 1, 30), (12, 2, 60) }, story.BuffRewards.Select(b => (b.Kind, b.Level, b.Time)));
+			Assert.Equal(new[] { (1, 500), (2, 3) }, story.ItemRewards.Select(r => (r.Kind, r.Count)));
 			Assert.Equal("Sail to the isle", story.Contents);
 			Assert.Contains("noTextGroup", story.Objective);
 			var other = TableStoryInfo.Instance.Get(3002);
@@ -109,29 +110,29 @@ namespace Game.Tests
 			Assert.Equal(2, Load<NrStoryQuestRewardDataInfo>("storyquestreward.ndt", TableStoryQuestRewardInfo.Instance));
 			var reward = TableStoryQuestRewardInfo.Instance.Get(1);
 			Assert.Equal((1000, 800, 500, 0, 10), (reward.Bread, reward.Wood, reward.Iron, reward.Silver, reward.Gold));
-			Assert.NotNull(reward.reward);
-			Assert.NotNull(TableStoryQuestRewardInfo.Instance.Get(2).reward);
+			Assert.Equal((101, 2), (reward.reward.Kind, reward.reward.Count));
+			Assert.Equal((0, 0), (TableStoryQuestRewardInfo.Instance.Get(2).reward.Kind, TableStoryQuestRewardInfo.Instance.Get(2).reward.Count));
 			Assert.Null(TableStoryQuestRewardInfo.Instance.Get(3));
 
 			Assert.Equal(3, Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance));
 			var triggers = TableStoryTriggerInfo.Instance;
 			var step1 = triggers.Get(5001, 1);
-			Assert.Equal((900001L, 10, -20, 2), (step1.StorySpawn.ID, step1.StorySpawn.X, step1.StorySpawn.Y, step1.StorySpawn.Guild));
-			Assert.NotNull(step1.StoryCommand);
-			Assert.NotNull(step1.StoryClear);
-			Assert.Equal((2, 1), (step1.InitDialog.Length, step1.MiddleDialog.Length));
-			Assert.All(step1.InitDialog, d => Assert.NotNull(d));
+			Assert.Equal((900001L, 10, -20, 2, 501), (step1.StorySpawn.ID, step1.StorySpawn.X, step1.StorySpawn.Y, step1.StorySpawn.Guild, step1.StorySpawn.Kind));
+			Assert.Equal((1, 2, 3), (step1.StoryCommand.Command, step1.StoryCommand.Target, step1.StoryCommand.Value));
+			Assert.Equal((2, 0, 0), (step1.StoryClear.Type, step1.StoryClear.Target, step1.StoryClear.Value));
+			Assert.Equal(new[] { (1, "STORY_DLG_1", "face_a"), (2, "STORY_DLG_2", "face_b") }, step1.InitDialog.Select(d => (d.Speaker, d.Text, d.Option)));
+			Assert.Equal(new[] { (1, "STORY_DLG_3", "face_c") }, step1.MiddleDialog.Select(d => (d.Speaker, d.Text, d.Option)));
 
 			// Too few tokens leave a part null; dialogs need whole groups of three.
 			var step2 = triggers.Get(5001, 2);
-			Assert.Equal(30, step2.StorySpawn.X);
+			Assert.Equal((30, 502), (step2.StorySpawn.X, step2.StorySpawn.Kind));
 			Assert.Null(step2.StoryCommand);
 			Assert.Null(step2.StoryClear);
 			Assert.Null(step2.InitDialog);
 			Assert.Null(step2.MiddleDialog);
 			var plain = triggers.Get(5002, 1);
 			Assert.Null(plain.StorySpawn);
-			Assert.NotNull(plain.StoryClear);
+			Assert.Equal((1, 0, 0), (plain.StoryClear.Type, plain.StoryClear.Target, plain.StoryClear.Value));
 			Assert.Null(triggers.Get(5002, 2));
 			Assert.Null(triggers.Get(5003, 1));
 
@@ -171,7 +172,7 @@ namespace Game.Tests
 			// Quest rewards: parts without ':' are skipped, a non-number throws; a duplicate kind
 			// keeps the first row.
 			var quest = Parse<NrQuestDataInfo>(7, 1, "0;", 0, 0, 0, "(5)&(1:2)&", "S", "C", 0, 0, 0, 0);
-			Assert.Single(quest.Rewards);
+			Assert.Equal((1, 2), (quest.Rewards.Single().Kind, quest.Rewards.Single().Count));
 			Assert.Empty(quest.RequiredQuests);
 			Assert.Throws<FormatException>(() => Parse<NrQuestDataInfo>(7, 1, 0, 0, 0, 0, "(x:1)"));
 			Assert.Equal(3, Load<NrQuestDataInfo>("quest.ndt", TableQuestInfo.Instance));
@@ -189,7 +190,7 @@ namespace Game.Tests
 			Assert.Throws<FormatException>(() => Parse<NrStoryDataInfo>(1, "S", "m", "(1:2)", ""));
 
 			// Story quest reward: a cell without "(id:count)" parts gives a zero reward.
-			Assert.NotNull(Parse<NrStoryQuestRewardDataInfo>(3, 0, 0, 0, 0, 0, "5").reward);
+			Assert.Equal(0, Parse<NrStoryQuestRewardDataInfo>(3, 0, 0, 0, 0, 0, "5").reward.Kind);
 
 			// Story trigger: a later row of the same step replaces it; a token count that is no
 			// multiple of three leaves the dialogs null.
@@ -198,7 +199,7 @@ namespace Game.Tests
 			TableStoryTriggerInfo.Instance.Add(again);
 			Assert.Same(again, TableStoryTriggerInfo.Instance.Get(5001, 1));
 			Assert.Null(again.InitDialog);
-			Assert.Single(again.MiddleDialog);
+			Assert.Equal((1, "a", "b"), (again.MiddleDialog.Single().Speaker, again.MiddleDialog.Single().Text, again.MiddleDialog.Single().Option));
 			Assert.Equal(10, TableStoryTriggerInfo.Instance.GetPos(5001, 900001).PosX);
 		}
 	}
