@@ -223,6 +223,12 @@ namespace Game.Tests
 			inv.DeleteItemUnPeriodBuffData(6000);
 			Assert.False(inv.GetItemUnPeriodBuffTable().Contains(3));
 
+			// Two active items share the elements: taking one away keeps the other's units.
+			inv.SetItemActiveBuffData(6000);
+			inv.SetItemActiveBuffData(6000);
+			inv.DeleteItemActiveBuffData(6000);
+			Assert.True(inv.IsStat((GameDefine.eBUFF_STAT_KIND)5) && inv.IsStat((GameDefine.eBUFF_STAT_KIND)7));
+
 			// Equipment reads each material's buff list for its filled slot count: one slot of 301
 			// gives element 101; slots 301 and 302 give 301's empty second list and 302's element 102.
 			inv.EquipmentBuffTable = new BuffTable();
@@ -235,6 +241,15 @@ namespace Game.Tests
 			Assert.Equal((false, true), (inv.EquipmentBuffTable.Contains(3), inv.EquipmentBuffTable.Contains(7)));
 			inv.DeleteEquipmentBuffData(two);
 			Assert.False(inv.EquipmentBuffTable.Contains(7));
+
+			// Pieces 120 and 121 share element 101: taking 120 off keeps 121's units of kinds 3 and 5.
+			EQUIPMENT_INFO first = Equip(120, STATE.EQUIP, 1, 1, 301), second = Equip(121, STATE.EQUIP, 1, 1, 301);
+			inv.SetEquipmentBuffData(first);
+			inv.SetEquipmentBuffData(second);
+			inv.DeleteEquipmentBuffData(first);
+			Assert.Equal((true, true), (inv.EquipmentBuffTable.Contains(3), inv.EquipmentBuffTable.Contains(5)));
+			inv.DeleteEquipmentBuffData(second);
+			Assert.Equal((false, false), (inv.EquipmentBuffTable.Contains(3), inv.EquipmentBuffTable.Contains(5)));
 
 			// A slot with neither value nor percentage adds nothing.
 			one._optValue[0] = 0f;

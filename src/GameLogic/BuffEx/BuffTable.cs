@@ -5,8 +5,9 @@ namespace GameLogic.BuffEx
     /// <summary>
     /// Buff units gathered from one source (active items, unperiodic items, equipment). A buff
     /// element added by its property gives one unit per stat kind it acts on, carrying the
-    /// percentage and the flat value; deleting by the property takes all of that element's units
-    /// out again. An unassigned table tests false.
+    /// percentage and the flat value; deleting by the property takes one unit per stat kind out
+    /// again, so a delete undoes one add and the units that other sources added for the same
+    /// element stay. An unassigned table tests false.
     /// </summary>
     public class BuffTable
     {
@@ -23,7 +24,16 @@ namespace GameLogic.BuffEx
 
         public void DeleteBuff(BuffProperty property)
         {
-            _units.RemoveAll(unit => unit.property == property);
+            if (property == null)
+                return;
+
+            for (int i = 0; i < property.statKinds.Count; ++i)
+            {
+                int kind = property.statKinds[i];
+                int index = _units.FindIndex(unit => unit.property == property && unit.kind == kind);
+                if (index >= 0)
+                    _units.RemoveAt(index);
+            }
         }
 
         public bool Contains(int kind)
