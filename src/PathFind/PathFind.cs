@@ -182,6 +182,9 @@ namespace PathFind
 			if (u64datum == null) return;
 			for( int irt = 0; irt < u64datum.Length; irt++ ) 
 				u64datum[irt] = 0;
+			// The bits past lenBits are set, so the words that hold them read as wall past the end.
+			for( int irt = lenBits; irt < u64datum.Length << 6; irt++ )
+				u64datum[irt >> 6] |= 1UL << (irt % 64);
 		}
 
 		public void InitBA(int len)
@@ -193,6 +196,7 @@ namespace PathFind
 			// One extra word is allocated, so 64 bits get 2 words and 100 bits get 2 words.
 			lenBlock = lenBits >> 6;
 			u64datum = new ulong[lenBlock + 1];
+			Clear();
 		}
 
 		public bool Get(int bitIdx){	return this[bitIdx];}

@@ -217,9 +217,10 @@ namespace Game.Tests
 			Assert.Equal(BitA64.WALL, bits.GetChunk(0, 13, 8));
 			Assert.Equal(1UL << 3, bits.GetChunk(0));
 
-			// forwards from 2: cells 2..65, the last word holds valid cells
+			// forwards from 2: cells 2..65; the last word holds valid cells, then wall past cell 99
 			Assert.Equal(1UL << 1, bits.GetIncChunk(2));
-			Assert.Equal(1UL << 6 | 1UL << 35, bits.GetIncChunk(64));
+			Assert.Equal(BitA64.WALL << 36 | 1UL << 35 | 1UL << 6, bits.GetIncChunk(64));
+			Assert.Equal(20, Bit64.CountZeroLSB(new BitA64(80).GetIncChunk(60)));
 			// backwards to 70: cells 7..70, cell 70 on the top bit
 			Assert.Equal(1UL << 63, bits.GetDecChunk(70));
 			Assert.Equal(1UL << 3, bits.GetDecChunk(63));
