@@ -7,7 +7,7 @@ namespace PROTOCOL
 	/// readable; its Checksum byte carries a sum of the plain packet (id, param, flag and body)
 	/// that Decode checks. With keyFixed false both keys move on after each packet, so the two
 	/// sides stay in step as long as they handle the same packets in the same order. A new encoder
-	/// whose key was never set works with keys 0, 0, not fixed.
+	/// whose key was never set works with keys 0, 0, fixed, so each connection starts in step.
 	/// </summary>
 	public class ITZEncrypt
 	{
@@ -18,7 +18,7 @@ namespace PROTOCOL
 
 		private byte m_key1;
 		private byte m_key2;
-		private bool m_bKeyFixed;
+		private bool m_bKeyFixed = true;
 
 		public void SetKey(byte key1, byte key2, bool keyFixed)
 		{

@@ -122,6 +122,34 @@ namespace Game.Tests
 			Assert.Equal((1, 1), (answers, disconnects));
 		}
 
+		[Fact]
+		public void Reconnect_SameClientIsAnswered()
+		{
+			GameServer server = StartServer(out string streaming);
+			Directory.Delete(streaming, true);
+			BS_ProjectCOF cof = NBuildSettings.Instance.projectCOF;
+			GameNetFB net = new GameNetFB();
+			int answers = 0;
+			net.CbPacketProc = (data, header) => { answers++; return header.Size; };
+			Func<object> nfy = () => GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(NFlatBufferBuilder.FBB, 3);
+
+			string log = Captured(() =>
+			{
+				// The first connection, then Connect and ReConnectServer after Quit.
+				foreach (Func<bool> connect in new Func<bool>[] { () => net.Connect(cof.ServerIP, cof.ServerPort), () => net.Connect(cof.ServerIP, cof.ServerPort), net.ReConnectServer })
+				{
+					int before = answers;
+					Assert.True(connect());
+					NFlatBufferBuilder.SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, nfy);
+					Pump(() => answers == before + 1);
+					net.Quit();
+				}
+			});
+			server.Stop();
+			Assert.DoesNotContain("checksum mismatch", log);
+			Assert.Equal(3, answers);
+		}
+
 		static byte[] Packet(int id, byte[] body)
 		{
 			byte[] packet = new byte[ITZEncrypt.HEADER_SIZE + body.Length];
