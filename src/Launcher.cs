@@ -39,7 +39,7 @@ public class Launcher : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Reads the installed texts, then the const data and every table from the streaming assets.
+	/// Reads the installed texts and sets the font of their language, then the const data and every table from the streaming assets.
 	/// </summary>
 	void LoadData()
 	{
@@ -47,12 +47,31 @@ public class Launcher : MonoBehaviour
 		bool loaded = NLibCs.NTextManager.Instance.Load(texts);
 		NDebug.Log("Launcher: texts {0}: {1}, {2} texts", texts, loaded ? "loaded" : "not loaded", NLibCs.NTextManager.Instance.Count);
 
+		FontLocalizerManager fonts = FontLocalizerManager.Instance;
+		fonts._getCurFont = FontType;
+		fonts.OnLanguageChange();
+		Font font = fonts.GetCurFont();
+		NDebug.Log("Launcher: font for language {0}: {1}", LANGUAGE, font ? font.name : "none");
+
 		string consts = Path.Combine(Application.streamingAssetsPath, "ndt", "const_data.ndt");
 		NDebug.Log("Launcher: const data {0}:", consts);
 		TableConstData.Instance.Load(consts);
 
 		NDebug.Log("Launcher: tables:");
 		GameTables.LoadAll(Path.Combine(Application.streamingAssetsPath, "ndt"));
+	}
+
+	/// <summary>
+	/// The font type of the start's language.
+	/// </summary>
+	static FontLocalizerManager.eFONTTYPE FontType()
+	{
+		switch (LANGUAGE)
+		{
+			case "en": return FontLocalizerManager.eFONTTYPE.ENGLISH;
+			case "ja": return FontLocalizerManager.eFONTTYPE.JAPANESE;
+			default: return FontLocalizerManager.eFONTTYPE.DEFAULT;
+		}
 	}
 
 	/// <summary>

@@ -9,8 +9,8 @@ namespace ZalreVex
     /// </summary>
     internal class UnityAndroidChecker : IHWChecker
     {
-        public bool IsWifiConnection { get { return SystemInfo.internetReachability == NetworkReachability.ReachableViaLocalAreaNetwork; } }
-        public bool IsConnectedInternet { get { return SystemInfo.internetReachability != NetworkReachability.NotReachable; } }
+        public bool IsWifiConnection { get { return Application.internetReachability == NetworkReachability.ReachableViaLocalAreaNetwork; } }
+        public bool IsConnectedInternet { get { return Application.internetReachability != NetworkReachability.NotReachable; } }
         public uint FreeMemoryAsMegaByte { get { return (uint)Math.Max(SystemInfo.freeMemorySize, 0); } }
         public uint FreeSpaceAsMegaByte { get { return (uint)Math.Min(SystemInfo.GetFreeSpace(Application.persistentDataPath), uint.MaxValue); } }
     }

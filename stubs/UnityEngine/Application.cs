@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (not Unity's code): the player's paths and platform, set by the
-// host; PlayerPrefs kept in memory.
+// host, and the network it reaches; PlayerPrefs kept in memory.
 using System.Collections.Generic;
+using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 
 namespace UnityEngine
@@ -12,6 +13,13 @@ namespace UnityEngine
 		WindowsWebPlayer,
 		WindowsEditor,
 		LinuxPlayer,
+	}
+
+	public enum NetworkReachability
+	{
+		NotReachable,
+		ReachableViaCarrierDataNetwork,
+		ReachableViaLocalAreaNetwork,
 	}
 
 	public static class Application
@@ -30,6 +38,18 @@ namespace UnityEngine
 				if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
 					return RuntimePlatform.WindowsPlayer;
 				return RuntimeInformation.IsOSPlatform(OSPlatform.OSX) ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
+			}
+		}
+
+		/// <summary>Over the local network while any network interface is up (loopback counts).</summary>
+		public static NetworkReachability internetReachability
+		{
+			get
+			{
+				foreach (NetworkInterface network in NetworkInterface.GetAllNetworkInterfaces())
+					if (network.OperationalStatus == OperationalStatus.Up)
+						return NetworkReachability.ReachableViaLocalAreaNetwork;
+				return NetworkReachability.NotReachable;
 			}
 		}
 

@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine (not Unity's code): resources. A TextAsset is read from a text file
-// in the folder the host names; art is not shipped, so fonts and asset bundles are blank.
+// Stand-in for the Unity engine (not Unity's code): resources, from the folder the host names. A
+// text file loads as a TextAsset, a font file as a blank Font (art is not shipped, so fonts and
+// asset bundles are blank placeholders).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,12 +23,12 @@ namespace UnityEngine
 
 	public static class Resources
 	{
-		/// <summary>The folder of text resources, set by the host.</summary>
+		/// <summary>The folder of resources, set by the host.</summary>
 		public static string folder { get; set; }
 
 		/// <summary>
-		/// A TextAsset from the file "path" or "path.*" in the folder; with no such file, a blank Font
-		/// (fonts are the only art loaded by path).
+		/// The file "path" or "path.*" in the folder: a blank Font for a font file, else a TextAsset of
+		/// its text; null when there is no such file.
 		/// </summary>
 		public static Object Load(string path)
 		{
@@ -37,9 +38,12 @@ namespace UnityEngine
 				string dir = Path.GetDirectoryName(file);
 				string[] found = Directory.Exists(dir) ? Directory.GetFiles(dir, Path.GetFileName(file) + ".*") : new string[0];
 				if (found.Length == 0)
-					return new Font { name = path };
+					return null;
 				file = found[0];
 			}
+			string extension = Path.GetExtension(file).ToLowerInvariant();
+			if (extension == ".ttf" || extension == ".otf")
+				return new Font { name = path };
 			return new TextAsset(File.ReadAllText(file)) { name = path };
 		}
 

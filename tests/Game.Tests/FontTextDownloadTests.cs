@@ -9,6 +9,13 @@ namespace Game.Tests
 	[Collection("Game")]
 	public class FontTextDownloadTests
 	{
+		// The host's resources folder; a new manager loads its fonts from there.
+		public FontTextDownloadTests()
+		{
+			Resources.folder = Path.Combine(TestPaths.Data, "StreamingAssets");
+			FontLocalizerManager.Instance = null;
+		}
+
 		static FontLocalizerManager Fonts(eFONTTYPE type)
 		{
 			var fonts = FontLocalizerManager.Instance;
@@ -20,6 +27,11 @@ namespace Game.Tests
 		[Fact]
 		public void Fonts_LoadPerLanguageAndNotifyRegisteredCallbacks()
 		{
+			// The shipped font files load as fonts; a path with no file gives null.
+			Assert.IsType<Font>(Resources.Load("Font/Latinia"));
+			Assert.Null(Resources.Load("Font/Latini"));
+			Assert.IsType<TextAsset>(Resources.Load("text"));
+
 			var fonts = Fonts(eFONTTYPE.DEFAULT);
 			Assert.Equal("Font/NanumBarunGothic", fonts.GetCurFont().name);
 			Assert.True(fonts.IsCurrentFontDefault());

@@ -49,7 +49,7 @@ namespace Game.Tests
 			return server;
 		}
 
-		static string Captured(Action run)
+		internal static string Captured(Action run)
 		{
 			StringWriter text = new StringWriter();
 			TextWriter was = Console.Out;

@@ -23,16 +23,18 @@ namespace Game.Tests
 			Application.streamingAssetsPath = Path.Combine(TestPaths.Data, "StreamingAssets");
 			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-persistent");
 			Directory.CreateDirectory(Application.persistentDataPath);
+			Resources.folder = Application.streamingAssetsPath;
 			int updates = 0;
 			UpdateFunc count = () => updates++;
 			NrTSingleton<NrUpdateProcessor>.Instance.AddUpdate(count);
 
 			Launcher launcher = new GameObject("Launcher").AddComponent<Launcher>();
-			RunLoop();
+			string log = NetworkTests.Captured(RunLoop);
 
 			NrTSingleton<NrUpdateProcessor>.Instance.DellUpdate(count);
 			Assert.True(updates > 0);
 			Assert.False(launcher);
+			Assert.Contains("Launcher: font for language en: Font/Latinia", log);
 		}
 
 		class Probe : MonoBehaviour
