@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using DEFINE;
+using Mono.Data.Sqlite;
 using PROTOCOL.COMMON;
 using SQLITE.QUERY;
 using UnityEngine;
@@ -13,18 +14,27 @@ using Xunit;
 namespace Game.Tests
 {
 	[Collection("Game")]
-	public class ChatDatabaseTests
+	public class ChatDatabaseTests : IDisposable
 	{
-		static readonly string Persistent = Path.Combine(Path.GetTempPath(), "game-tests-chatdb");
+		// Each test starts as a new process with a folder of its own, so its first Init copies the starter there.
+		readonly string Persistent = Path.Combine(Path.GetTempPath(), "game-tests-chatdb-" + Guid.NewGuid().ToString("N"));
 
 		static SQLiteManager Manager => SQLiteManager.Instance;
 
-		// Used by the first Init of the process (the database may already be open elsewhere).
 		public ChatDatabaseTests()
 		{
 			Application.streamingAssetsPath = Path.Combine(TestPaths.Data, "StreamingAssets");
 			Application.persistentDataPath = Persistent;
 			Directory.CreateDirectory(Persistent);
+			NewProcess();
+		}
+
+		// The pools let the file go before it is deleted; the next Init copies again wherever it runs.
+		public void Dispose()
+		{
+			SqliteConnection.ClearAllPools();
+			NewProcess();
+			Directory.Delete(Persistent, true);
 		}
 
 		// The copy runs once per process; a new start is a new process, so the flag goes back.
@@ -68,11 +78,6 @@ namespace Game.Tests
 			return Select("SELECT name FROM pragma_table_info(@p0)", table).Select(r => (string)r[0]).ToArray();
 		}
 
-		static string Table(GameDefine.eCHAT_CATEGORY category, long key)
-		{
-			return Manager.GetChatTableName(category, key);
-		}
-
 		static CHAT_INFO Chat(long id, string message)
 		{
 			return new CHAT_INFO { ChatID = id, ServerID = 3, GuildID = 40, UserIDSender = 500, userIDReceiver = 600, SendTime = 1700000000,
@@ -85,8 +90,6 @@ namespace Game.Tests
 		{
 			const long key = 0xabc;
 			string db = Path.Combine(Persistent, "ChatDB.db");
-			File.Delete(db);
-			NewProcess();
 			Manager.Init();
 			Assert.Equal(File.ReadAllBytes(Path.Combine(TestPaths.Data, "StreamingAssets", "ChatDB.db")), File.ReadAllBytes(db));
 
@@ -114,8 +117,6 @@ namespace Game.Tests
 		{
 			const long key = 0x2f;
 			Manager.InitChatTables(key);
-			foreach (GameDefine.eCHAT_CATEGORY category in Enum.GetValues(typeof(GameDefine.eCHAT_CATEGORY)))
-				Select("DELETE FROM " + Table(category, key));
 
 			new Query_AddChat(GameDefine.eCHAT_CATEGORY.GENERAL, key, Chat(11, "it's me")).Excute();
 			new Query_AddChats(GameDefine.eCHAT_CATEGORY.GUILD, key, new List<CHAT_INFO> { Chat(21, "a"), Chat(22, "b") }).Excute();
@@ -138,7 +139,6 @@ namespace Game.Tests
 		{
 			const long key = 0x30;
 			Manager.InitChatTables(key);
-			Select("DELETE FROM T_CHAT_GLOBAL_30");
 
 			new Query_AddChat(GameDefine.eCHAT_CATEGORY.GLOBAL, key, Chat(5, "first")).Excute();
 			new Query_AddChats(GameDefine.eCHAT_CATEGORY.GLOBAL, key, new List<CHAT_INFO> { Chat(5, "again"), Chat(6, "new") }).Excute();
