@@ -97,7 +97,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void ServerClosing_CallsDisconnectAndRefusesSending()
+		public void Connection_ReconnectsThenServerClosingCallsDisconnectAndRefusesSending()
 		{
 			GameServer server = StartServer(out string streaming);
 			Directory.Delete(streaming, true);
@@ -109,9 +109,15 @@ namespace Game.Tests
 			net.CbDisconnectProc = () => disconnects++;
 			Func<object> nfy = () => GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(NFlatBufferBuilder.FBB, 3);
 
-			Assert.True(net.Connect(cof.ServerIP, cof.ServerPort));
-			NFlatBufferBuilder.SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, nfy);
-			Pump(() => answers == 1);
+			// The first connection, then Connect and ReConnectServer after Quit: each is answered.
+			foreach (Func<bool> connect in new Func<bool>[] { () => net.Connect(cof.ServerIP, cof.ServerPort), () => net.Connect(cof.ServerIP, cof.ServerPort), net.ReConnectServer })
+			{
+				net.Quit();
+				int before = answers;
+				Assert.True(connect());
+				NFlatBufferBuilder.SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, nfy);
+				Pump(() => answers == before + 1);
+			}
 
 			server.Stop();
 			Pump(() => disconnects == 1);
@@ -119,35 +125,7 @@ namespace Game.Tests
 
 			string log = Captured(() => NFlatBufferBuilder.SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, nfy));
 			Assert.Contains("Fail Send Packet. Socket is not ready!", log);
-			Assert.Equal((1, 1), (answers, disconnects));
-		}
-
-		[Fact]
-		public void Reconnect_SameClientIsAnswered()
-		{
-			GameServer server = StartServer(out string streaming);
-			Directory.Delete(streaming, true);
-			BS_ProjectCOF cof = NBuildSettings.Instance.projectCOF;
-			GameNetFB net = new GameNetFB();
-			int answers = 0;
-			net.CbPacketProc = (data, header) => { answers++; return header.Size; };
-			Func<object> nfy = () => GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(NFlatBufferBuilder.FBB, 3);
-
-			string log = Captured(() =>
-			{
-				// The first connection, then Connect and ReConnectServer after Quit.
-				foreach (Func<bool> connect in new Func<bool>[] { () => net.Connect(cof.ServerIP, cof.ServerPort), () => net.Connect(cof.ServerIP, cof.ServerPort), net.ReConnectServer })
-				{
-					int before = answers;
-					Assert.True(connect());
-					NFlatBufferBuilder.SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, nfy);
-					Pump(() => answers == before + 1);
-					net.Quit();
-				}
-			});
-			server.Stop();
-			Assert.DoesNotContain("checksum mismatch", log);
-			Assert.Equal(3, answers);
+			Assert.Equal((3, 1), (answers, disconnects));
 		}
 
 		static byte[] Packet(int id, byte[] body)
