@@ -82,8 +82,7 @@ namespace Game.Tests
 			var cells = new List<string> { "5", "1", "0", "0", "SYSTEM", "-", "9", "PERCENT", "10@1000", "10~20@1000", "", "30~40" };
 			cells.AddRange(Enumerable.Repeat("", 32 - 4));
 			cells.Add("9");
-			var info = new NrBuffElemInfo();
-			info.SetData(new NDataReader.Row(string.Join("\t", cells)));
+			var info = Row<NrBuffElemInfo>(cells.ToArray());
 
 			Assert.Equal((int)GameDefine.eBUFF_OWNER_TYPE.BUFF_SYSTEM_CHEAT, info.owner);
 			Assert.Equal(9, info.statDefineId);

@@ -23,10 +23,7 @@ namespace Game.Tests
 
 		static NrBuildingDataInfo Building(int kind, int level, string need = "", string limits = "", float v0 = 0, string work = "")
 		{
-			var cells = new object[] { kind, "B", "B", 1, level, 0, 0, 0, 0, 0, 0, 0, need, 1, limits, 0, 0, v0, 0, 0, 0, 0, 0, work, "", 0 };
-			var info = new NrBuildingDataInfo();
-			info.SetData(new NDataReader.Row(string.Join("\t", cells)));
-			return info;
+			return Row<NrBuildingDataInfo>(kind, "B", "B", 1, level, 0, 0, 0, 0, 0, 0, 0, need, 1, limits, 0, 0, v0, 0, 0, 0, 0, 0, work, "", 0);
 		}
 
 		[Fact]

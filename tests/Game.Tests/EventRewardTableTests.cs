@@ -13,11 +13,6 @@ namespace Game.Tests
 	[Collection("Game")]
 	public class EventRewardTableTests
 	{
-		static NDataReader.Row Row(params object[] cells)
-		{
-			return new NDataReader.Row(string.Join("\t", cells));
-		}
-
 		static IEnumerable<(int, int)> Items(IEnumerable<Item> items) => items.Select(i => (i.kind, i.num));
 
 		static List<T> ToList<T>(IEnumerator<T> e)
@@ -207,14 +202,10 @@ namespace Game.Tests
 		{
 			// first row wins
 			Assert.Equal(2, Load<NrNdtVersion>("ndtversion.ndt", TableNdtVersion.Instance));
-			var dup = new NrNdtVersion();
-			dup.SetData(Row(1, "other"));
-			TableNdtVersion.Instance.Add(dup);
+			TableNdtVersion.Instance.Add(Row<NrNdtVersion>(1, "other"));
 			Assert.Equal("item_3", TableNdtVersion.Instance.Get(1).NdtVersion[0]);
 			Assert.Equal(4, Load<NrMonthlyBonusPointData>("monthlybonuspoint.ndt", TableMonthlyBonusPointInfo.Instance));
-			var point = new NrMonthlyBonusPointData();
-			point.SetData(Row(100, 9, 9, 9, "", 0));
-			TableMonthlyBonusPointInfo.Instance.Add(point);
+			TableMonthlyBonusPointInfo.Instance.Add(Row<NrMonthlyBonusPointData>(100, 9, 9, 9, "", 0));
 			Assert.Equal(1, TableMonthlyBonusPointInfo.Instance.Get(100).AchievementTableStep);
 			// filter lists keep repeats in load order
 			Assert.Equal(2, Load<NrFilteringInfo>("filtering.ndt", TableFiltering.Instance));
@@ -227,16 +218,15 @@ namespace Game.Tests
 			Assert.Throws<ArgumentException>(() => TablePlatformRewardInfo.Instance.Add(new NrPlatformRewardInfo { rewardItemID = 8001 }));
 
 			// a mission row cut after its rewards has no conditions and ranking reward 0
-			var mission = new NrDailyEventMissionInfoData();
-			mission.SetData(Row(7, 0, 0, "N", "D", 1, 2, 3, 4, 5, "(1:1)", "(1:2)", "(1:3)", "(1:4)", "(1:5)"));
+			var mission = Row<NrDailyEventMissionInfoData>(7, 0, 0, "N", "D", 1, 2, 3, 4, 5, "(1:1)", "(1:2)", "(1:3)", "(1:4)", "(1:5)");
 			Assert.Equal((0, 0, 0, 5), (mission.listConditionID.Count, mission.listSubConditionID.Count, mission.RankingRewardID, mission.GradeRewardCount[4]));
 			// reward cells without a token, gambling cells with one number, unbracketed free rewards throw
-			Assert.ThrowsAny<Exception>(() => new NrDailyEventRewardInfoData().SetData(Row(1, 1, 1, 1, "")));
-			Assert.ThrowsAny<Exception>(() => new NrTableArenaDailyRewardInfoData().SetData(Row(1, 1, 1, "", 0)));
-			Assert.ThrowsAny<Exception>(() => new NrGamblingInfo().SetData(Row(1, "3")));
-			Assert.Throws<FormatException>(() => new NrFreeRewardData().SetData(Row(1, 1, "i", 1, "3:100")));
+			Assert.ThrowsAny<Exception>(() => Row<NrDailyEventRewardInfoData>(1, 1, 1, 1, ""));
+			Assert.ThrowsAny<Exception>(() => Row<NrTableArenaDailyRewardInfoData>(1, 1, 1, "", 0));
+			Assert.ThrowsAny<Exception>(() => Row<NrGamblingInfo>(1, "3"));
+			Assert.Throws<FormatException>(() => Row<NrFreeRewardData>(1, 1, "i", 1, "3:100"));
 			// a monthly row cut short of its 30 reward columns reads "(null)" and fails
-			Assert.Throws<FormatException>(() => new NrMonthlyBonusInfo().SetData(Row(1, 1, 2, 100, 0, 0, 0, 0, 0, 0, 1, "(10:2)")));
+			Assert.Throws<FormatException>(() => Row<NrMonthlyBonusInfo>(1, 1, 2, 100, 0, 0, 0, 0, 0, 0, 1, "(10:2)"));
 		}
 	}
 }

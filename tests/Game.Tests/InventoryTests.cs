@@ -38,13 +38,6 @@ namespace Game.Tests
 			return inv;
 		}
 
-		static T Row<T>(params object[] cells) where T : ISetRow, new()
-		{
-			T row = new T();
-			row.SetData(new NDataReader.Row(string.Join("\t", cells)));
-			return row;
-		}
-
 		static EQUIPMENT_INFO Equip(long id, STATE state, short type, short grade, params int[] materials)
 		{
 			EQUIPMENT_INFO e = new EQUIPMENT_INFO { _id = id, _state = (byte)state, _type = type, _grade = grade };

@@ -22,13 +22,6 @@ namespace Game.Tests
 			Assert.Equal(3, Load<NrStatDefineDataInfo>("statdefine.ndt", TableStatDefineInfo.Instance));
 		}
 
-		static T Row<T>(params object[] cells) where T : ISetRow, new()
-		{
-			var row = new T();
-			row.SetData(new NDataReader.Row(string.Join("\t", cells)));
-			return row;
-		}
-
 		static NrItemDataInfo Item(int kind, int type, int useType, object value1, int tier = 0, string startSkill = "")
 		{
 			return Row<NrItemDataInfo>(kind, "ITEM", 0, type, useType, value1, 0, 0, 0, 0, 0, tier, startSkill);

@@ -22,18 +22,6 @@ namespace Game.Tests
 				+ "TREASURE_SET_7001\tJade Set\nSTORY_CONTENTS_3001\tSail to the isle\n"));
 		}
 
-		static NDataReader.Row Row(params object[] cells)
-		{
-			return new NDataReader.Row(string.Join("\t", cells));
-		}
-
-		static T Parse<T>(params object[] cells) where T : ISetRow, new()
-		{
-			var data = new T();
-			data.SetData(Row(cells));
-			return data;
-		}
-
 		[Fact]
 		public void Quests_LoadRewardListsAndChallengeQuests()
 		{
@@ -160,9 +148,9 @@ namespace Game.Tests
 			Assert.Null(TableAdventureStepInfo.Instance.Get(6003));
 
 			// A repeated step is appended, not replaced; an empty reward cell throws.
-			TableAdventureStepInfo.Instance.Add(Parse<NrAdventureStepDataInfo>(6001, 1, 0, 0, 0, 0, 0, 0, 0, "(1:1)", "(2:1:1)", "(3:1:1)"));
+			TableAdventureStepInfo.Instance.Add(Row<NrAdventureStepDataInfo>(6001, 1, 0, 0, 0, 0, 0, 0, 0, "(1:1)", "(2:1:1)", "(3:1:1)"));
 			Assert.Equal(new[] { 1, 2, 1 }, TableAdventureStepInfo.Instance.Get(6001).Select(s => s.Adventure_Stage_Step));
-			Assert.Throws<ArgumentOutOfRangeException>(() => Parse<NrAdventureStepDataInfo>(6001, 1, 0, 0, 0, 0, 0, 0, 0, "", "(2:1:1)", "(3:1:1)"));
+			Assert.Throws<ArgumentOutOfRangeException>(() => Row<NrAdventureStepDataInfo>(6001, 1, 0, 0, 0, 0, 0, 0, 0, "", "(2:1:1)", "(3:1:1)"));
 		}
 
 		[Fact]
@@ -171,31 +159,31 @@ namespace Game.Tests
 			LoadTexts();
 			// Quest rewards: parts without ':' are skipped, a non-number throws; a duplicate kind
 			// keeps the first row.
-			var quest = Parse<NrQuestDataInfo>(7, 1, "0;", 0, 0, 0, "(5)&(1:2)&", "S", "C", 0, 0, 0, 0);
+			var quest = Row<NrQuestDataInfo>(7, 1, "0;", 0, 0, 0, "(5)&(1:2)&", "S", "C", 0, 0, 0, 0);
 			Assert.Equal((1, 2), (quest.Rewards.Single().Kind, quest.Rewards.Single().Count));
 			Assert.Empty(quest.RequiredQuests);
-			Assert.Throws<FormatException>(() => Parse<NrQuestDataInfo>(7, 1, 0, 0, 0, 0, "(x:1)"));
+			Assert.Throws<FormatException>(() => Row<NrQuestDataInfo>(7, 1, 0, 0, 0, 0, "(x:1)"));
 			Assert.Equal(3, Load<NrQuestDataInfo>("quest.ndt", TableQuestInfo.Instance));
-			TableQuestInfo.Instance.Add(Parse<NrQuestDataInfo>(1001, 9, 0));
+			TableQuestInfo.Instance.Add(Row<NrQuestDataInfo>(1001, 9, 0));
 			Assert.Equal(1, TableQuestInfo.Instance.Get(1001).RequriedCastleLevel);
 
 			// Challenge quests: all-zero targets give MaxLevel 0; "a-b" stays one achievement id.
-			var zero = Parse<NrChallengeQuestDataInfo>(new object[] { 1, 2, 3 }.Concat(Enumerable.Repeat((object)0, 60))
+			var zero = Row<NrChallengeQuestDataInfo>(new object[] { 1, 2, 3 }.Concat(Enumerable.Repeat((object)0, 60))
 				.Concat(new object[] { "T", "C", "x-y 12", "", 4 }).ToArray());
 			Assert.Equal((0, 4), (zero.MaxLevel, zero.questOder));
 			Assert.Equal(new[] { "x-y", "12" }, zero.GameCenterAchievement);
 
 			// Story rows: a buff cell without three values or an empty minute cell throws.
-			Assert.Throws<FormatException>(() => Parse<NrStoryDataInfo>(1, "S", "m", "(1:2)", 5, 0, "(1:2)"));
-			Assert.Throws<FormatException>(() => Parse<NrStoryDataInfo>(1, "S", "m", "(1:2)", ""));
+			Assert.Throws<FormatException>(() => Row<NrStoryDataInfo>(1, "S", "m", "(1:2)", 5, 0, "(1:2)"));
+			Assert.Throws<FormatException>(() => Row<NrStoryDataInfo>(1, "S", "m", "(1:2)", ""));
 
 			// Story quest reward: a cell without "(id:count)" parts gives a zero reward.
-			Assert.Equal(0, Parse<NrStoryQuestRewardDataInfo>(3, 0, 0, 0, 0, 0, "5").reward.Kind);
+			Assert.Equal(0, Row<NrStoryQuestRewardDataInfo>(3, 0, 0, 0, 0, 0, "5").reward.Kind);
 
 			// Story trigger: a later row of the same step replaces it; a token count that is no
 			// multiple of three leaves the dialogs null.
 			Assert.Equal(3, Load<NrStoryTriggerDataInfo>("storytrigger.ndt", TableStoryTriggerInfo.Instance));
-			var again = Parse<NrStoryTriggerDataInfo>(5001, 1, "-", "(900001:50:60:3:1)", "", "", "-", "(1:a:b:2)", "(1:a:b)");
+			var again = Row<NrStoryTriggerDataInfo>(5001, 1, "-", "(900001:50:60:3:1)", "", "", "-", "(1:a:b:2)", "(1:a:b)");
 			TableStoryTriggerInfo.Instance.Add(again);
 			Assert.Same(again, TableStoryTriggerInfo.Instance.Get(5001, 1));
 			Assert.Null(again.InitDialog);

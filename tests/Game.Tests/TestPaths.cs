@@ -21,6 +21,16 @@ namespace Game.Tests
 			return NDataGenericLoader.Load<TRow>(Path.Combine(Data, "StreamingAssets", "ndt", file), table);
 		}
 
+		/// <summary>
+		/// A row as the loader hands it: the cells joined by tabs, set into a new row.
+		/// </summary>
+		public static TRow Row<TRow>(params object[] cells) where TRow : ISetRow, new()
+		{
+			TRow row = new TRow();
+			row.SetData(new NDataReader.Row(string.Join("\t", cells)));
+			return row;
+		}
+
 		static string FindRoot()
 		{
 			var dir = new DirectoryInfo(AppContext.BaseDirectory);
