@@ -110,11 +110,12 @@ namespace Game.Tests
 			Func<object> nfy = () => GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(NFlatBufferBuilder.FBB, 3);
 
 			// The first connection, then Connect and ReConnectServer after Quit: each is answered.
-			foreach (Func<bool> connect in new Func<bool>[] { () => net.Connect(cof.ServerIP, cof.ServerPort), () => net.Connect(cof.ServerIP, cof.ServerPort), net.ReConnectServer })
+			Func<bool> connect = () => net.Connect(cof.ServerIP, cof.ServerPort);
+			foreach (Func<bool> next in new[] { connect, connect, net.ReConnectServer })
 			{
 				net.Quit();
 				int before = answers;
-				Assert.True(connect());
+				Assert.True(next());
 				NFlatBufferBuilder.SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, nfy);
 				Pump(() => answers == before + 1);
 			}
