@@ -167,6 +167,10 @@ namespace Game.Tests
 			Assert.False(skin.IsNormalTermEquipment());
 			skin._expireGameTime = 0L;
 			Assert.False(skin.IsShipSkin());
+			// The clone has an ability of its own: it keeps all four values, and clearing it leaves the source's.
+			Assert.Equal(((byte)2, 5000000000L), (skin._ability.OwnerType, skin._ability.OwnerValue));
+			skin.Clear();
+			Assert.Equal((11, 4, (byte)2, 5000000000L), (sail._ability.Kind, sail._ability.Level, sail._ability.OwnerType, sail._ability.OwnerValue));
 
 			// FromString: kinds, values and percentages by ':', the ability after them; short strings give null.
 			var parsed = EQUIPMENT_INFO.FromString("1&3&202&0:301:302&0:0:5&0:1250:0&12&3");

@@ -237,9 +237,12 @@ namespace PROTOCOL.COMMON
 
 			_startGameTime = i_rhs._startGameTime;
 			_expireGameTime = i_rhs._expireGameTime;
-			// _ability is assigned by reference, not copied. A clone built through Set shares its
-			// ability object with the source item.
-			_ability = i_rhs._ability;
+			// _ability is copied by value, so a clone built through Set keeps its own ability
+			// object.
+			_ability.Kind = i_rhs._ability.Kind;
+			_ability.Level = i_rhs._ability.Level;
+			_ability.OwnerType = i_rhs._ability.OwnerType;
+			_ability.OwnerValue = i_rhs._ability.OwnerValue;
 		}
 
 		public void Set(FLATBUFFERS.EQUIPMENT i_rhs)
