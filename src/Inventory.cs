@@ -768,7 +768,7 @@ public class Inventory : NrTSingleton<Inventory>
 
 		for( int i = 0 ; i < m_equipments.Count ; i++ )
 		{
-			COMMON.EQUIPMENT_INFO equipment = m_equipments[i] as COMMON.EQUIPMENT_INFO;
+			COMMON.EQUIPMENT_INFO equipment = m_equipments[i];
 			if( equipment == null ) continue;
 			if( equipment._id != i_value._id ) continue;			
 			equipment.Set( i_value );
@@ -800,7 +800,7 @@ public class Inventory : NrTSingleton<Inventory>
 
 		for( int i = 0; i < m_equipments.Count; i++ )
 		{
-            COMMON.EQUIPMENT_INFO equipment = m_equipments[i] as COMMON.EQUIPMENT_INFO;
+            COMMON.EQUIPMENT_INFO equipment = m_equipments[i];
 			if( equipment == null )
 				continue;
 
@@ -1206,7 +1206,7 @@ public class Inventory : NrTSingleton<Inventory>
 			// The buff list is chosen by the total filled slot count, not by slotIndex, so every
 			// slot of a 3-slot item reads buffElemPerSlots[2]; the table must hold an entry for
 			// each possible count from 1 to 6.
-			List<BaseTable.NrBuffElemInfo> buffElemPerSlotList = equipmentMaterialInfo.buffElemPerSlots[ slotCount-1 ] as List<BaseTable.NrBuffElemInfo>;
+			List<BaseTable.NrBuffElemInfo> buffElemPerSlotList = equipmentMaterialInfo.buffElemPerSlots[ slotCount-1 ];
 			for ( int index = 0; index < buffElemPerSlotList.Count; ++index )
 			{
 				EquipmentBuffTable.AddBuffByProperty( buffElemPerSlotList[ index ].buffProperty, optionPercentage, optionValue );
@@ -1246,7 +1246,7 @@ public class Inventory : NrTSingleton<Inventory>
 
 			// Uses the same slotCount-1 row as SetEquipmentBuffData, so the buffs deleted here are
 			// the ones that were added for this item.
-			List<BaseTable.NrBuffElemInfo> buffElemPerSlotList = equipmentMaterialInfo.buffElemPerSlots[slotCount - 1] as List<BaseTable.NrBuffElemInfo>;
+			List<BaseTable.NrBuffElemInfo> buffElemPerSlotList = equipmentMaterialInfo.buffElemPerSlots[slotCount - 1];
 			for (int index = 0; index < buffElemPerSlotList.Count; ++index)
 			{
 				EquipmentBuffTable.DeleteBuff(buffElemPerSlotList[index].buffProperty);

@@ -21,8 +21,8 @@ namespace PROTOCOL
         public delegate void OnDisconnect();
         public delegate int OnProcessPacket(byte[] data, PacketHeader header);
 
-        public OnProcessPacket CbPacketProc = (OnProcessPacket)_OnProcessPacketDefault;
-        public OnDisconnect CbDisconnectProc = (OnDisconnect)_OnDisconnectDefault;
+        public OnProcessPacket CbPacketProc = _OnProcessPacketDefault;
+        public OnDisconnect CbDisconnectProc = _OnDisconnectDefault;
 
         /// <summary>
         /// Pack = 1 keeps the header at 4+1+4+2+1 = 12 bytes with no padding, which must match the
