@@ -162,7 +162,7 @@ public class Inventory : NrTSingleton<Inventory>
 		_listEquips_ForCache.Clear();
 		for( int i = 0 ; i < m_equipments.Count ; i++ )
 		{
-            if (m_equipments[i]._state == 3)
+            if (m_equipments[i]._state == (byte)EQUIPMENT_STATE.DISASSEMBLING)
 			{
                 continue;
             }
@@ -178,7 +178,7 @@ public class Inventory : NrTSingleton<Inventory>
 		_listEquips_ForCache.Clear();
 		for( int i = 0 ; i < m_equipments.Count ; i++ )
 		{
-            if (m_equipments[i]._state == 3 || m_equipments[i]._state == 4)
+            if (m_equipments[i]._state == (byte)EQUIPMENT_STATE.DISASSEMBLING || m_equipments[i]._state == (byte)EQUIPMENT_STATE.KEEP)
 			{
                 continue;
             }
@@ -265,9 +265,9 @@ public class Inventory : NrTSingleton<Inventory>
 				if( itemInfo.itemType != (int)i_itemType ) continue;
 			}
 
-            if ((int)ticketFilter != 0)
+            if (ticketFilter != GameDefine.eTICKET_TYPE.TICKET_INVALID)
             {
-                if (itemInfo.itemType != 4)
+                if (itemInfo.itemType != (int)GameDefine.eITEM_TYPE.ITEM_TYPE_TICKET)
                     continue;
 
                 if (itemInfo.itemvalue1 != (int)ticketFilter)
@@ -291,8 +291,8 @@ public class Inventory : NrTSingleton<Inventory>
 			BaseTable.NrItemDataInfo itemInfo = TableItemInfo.Instance.Get( item.kind );
 			if( itemInfo == null ) continue;
 
-			if( itemInfo.itemType == 10 ||
-                itemInfo.itemType == 5 ) 
+			if( itemInfo.itemType == (int)GameDefine.eITEM_TYPE.ITEM_TYPE_RESOURCE ||
+                itemInfo.itemType == (int)GameDefine.eITEM_TYPE.ITEM_TYPE_EQUIPMENT ) 
 			{
 				continue;
 			}
@@ -315,7 +315,7 @@ public class Inventory : NrTSingleton<Inventory>
 		{
             if (_useState == false)
 			{
-                if (m_equipments[i]._state == 3 || m_equipments[i]._state == 4)
+                if (m_equipments[i]._state == (byte)EQUIPMENT_STATE.DISASSEMBLING || m_equipments[i]._state == (byte)EQUIPMENT_STATE.KEEP)
 				{
                     continue;
                 }
@@ -328,7 +328,7 @@ public class Inventory : NrTSingleton<Inventory>
                 }
             }
 
-            if ((byte)filter == 0 || m_equipments[i]._type == (byte)filter)
+            if (filter == FILTER_EQUIPMENT.ALL || m_equipments[i]._type == (byte)filter)
 			{
                 _listEquips_ForCache.Add(m_equipments[i]);
             }
@@ -346,7 +346,7 @@ public class Inventory : NrTSingleton<Inventory>
 			if( item == null || item.kind <= 0 || item.num <= 0 ) continue;
 			BaseTable.NrItemDataInfo itemInfo = TableItemInfo.Instance.Get( item.kind );
 			if( itemInfo == null ) continue;
-			if( itemInfo.itemType != 10 ) continue;
+			if( itemInfo.itemType != (int)GameDefine.eITEM_TYPE.ITEM_TYPE_RESOURCE ) continue;
 			BaseTable.NrCraftEquipmentMaterialnfo materialInfo = TableCraftEquipmentMaterialInfo.Instance.Get( itemInfo.itemvalue1 );
 			if( materialInfo == null ) continue;
 
@@ -601,7 +601,7 @@ public class Inventory : NrTSingleton<Inventory>
 			BaseTable.NrItemDataInfo info = TableItemInfo.Instance.Get( m_items[ i ].kind );
 			if( info != null )
 			{
-				if( info.itemType == 4
+				if( info.itemType == (int)GameDefine.eITEM_TYPE.ITEM_TYPE_TICKET
 					&& info.itemvalue1 == ( int )eType )
 				{
 					return m_items[ i ];
@@ -937,7 +937,7 @@ public class Inventory : NrTSingleton<Inventory>
             if (itemData == null)
                 continue;
 
-            if (itemData.itemType != 10)
+            if (itemData.itemType != (int)GameDefine.eITEM_TYPE.ITEM_TYPE_RESOURCE)
                 continue;
 
             materialInfo = TableCraftEquipmentMaterialInfo.Instance.Get(itemData.itemvalue1);
@@ -966,7 +966,7 @@ public class Inventory : NrTSingleton<Inventory>
             if (itemData == null)
                 continue;
 
-            if (itemData.itemType != 10)
+            if (itemData.itemType != (int)GameDefine.eITEM_TYPE.ITEM_TYPE_RESOURCE)
                 continue;
 
             materialInfo = TableCraftEquipmentMaterialInfo.Instance.Get(itemData.itemvalue1);
@@ -1008,7 +1008,7 @@ public class Inventory : NrTSingleton<Inventory>
             if (itemInfo == null)
                 continue;
 
-            if (itemInfo.itemType == 4 &&
+            if (itemInfo.itemType == (int)GameDefine.eITEM_TYPE.ITEM_TYPE_TICKET &&
                 itemInfo.itemvalue1 == 13
                 && itemInfo.itemvalue2 == grade)     
             {

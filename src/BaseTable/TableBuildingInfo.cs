@@ -7,6 +7,7 @@ namespace BaseTable
 	using NLibCs;
 	using System.Text.RegularExpressions;
 	using GameLogic.BuffEx;
+	using Recycler;
 
 	/// <summary>
 	/// One building row. The first row of a kind is the level-1 entry, and rows for higher levels
@@ -331,7 +332,7 @@ namespace BaseTable
 		public int GetPossessionLimitCount(int kind, int castleLevel)
 		{
 			NrBuildingDataInfo pItemData = Get(kind, 1);
-			NrBuildingDataInfo castleItemData = Get(1, castleLevel);
+			NrBuildingDataInfo castleItemData = Get((int)KIND_OBJ.T_Catle_01, castleLevel);
 			
 			if(pItemData != null)
 			{
@@ -365,9 +366,9 @@ namespace BaseTable
 			if(munitionEnableOpenSlotData == null)
 			{
 				munitionEnableOpenSlotData = new Dictionary<int, int>();
-				if(m_buildingDataInfoList.ContainsKey(26))
+				if(m_buildingDataInfoList.ContainsKey((int)KIND_OBJ.T_Munitionstore_01))
 				{
-					foreach(NrBuildingDataInfo _info in m_buildingDataInfoList[26].listLevelData)
+					foreach(NrBuildingDataInfo _info in m_buildingDataInfoList[(int)KIND_OBJ.T_Munitionstore_01].listLevelData)
 					{
 						if(!munitionEnableOpenSlotData.ContainsKey(_info.buildingLevel))
 						{
@@ -394,9 +395,9 @@ namespace BaseTable
 		/// </summary>
 		public int GetBuildingLevelForHeroHallOpen(int slotIndex)
 		{
-			if (m_heroSlotOpenLevelList.Count == 0 && m_buildingDataInfoList.ContainsKey(28))
+			if (m_heroSlotOpenLevelList.Count == 0 && m_buildingDataInfoList.ContainsKey((int)KIND_OBJ.T_HeroHall))
 			{
-				NrBuildingDataInfo info = m_buildingDataInfoList[28];
+				NrBuildingDataInfo info = m_buildingDataInfoList[(int)KIND_OBJ.T_HeroHall];
 				foreach (NrBuildingDataInfo _info in info.listLevelData)
 				{
 					while (m_heroSlotOpenLevelList.Count < (int)_info.value[0])

@@ -87,11 +87,11 @@ namespace Game.Tests
 			raid.guildID = 77;
 			Assert.Equal(2, Size(raid));
 
-			Assert.True(Obj(0, 0, "@Admiral").IsEmpireNPC);
-			Assert.True(Obj(0, 0, "NPC_VETERAN_2").IsEmpireVeteranNPC);
-			var legend = Obj(0, 0, "LEGEND_EMPEROR_1");
+			Assert.True(Obj(Field.Occupancy.Free, 0, "@Admiral").IsEmpireNPC);
+			Assert.True(Obj(Field.Occupancy.Free, 0, "NPC_VETERAN_2").IsEmpireVeteranNPC);
+			var legend = Obj(Field.Occupancy.Free, 0, "LEGEND_EMPEROR_1");
 			Assert.True(legend.IsSummonEmpireNPC && legend.IsEmpireNPC);
-			var unknown = Obj(0, 0, "LEGEND_NOBODY");
+			var unknown = Obj(Field.Occupancy.Free, 0, "LEGEND_NOBODY");
 			Assert.False(unknown.IsSummonEmpireNPC || unknown.IsEmpireNPC || unknown.IsEmpireVeteranNPC);
 
 			var worn = monster;
