@@ -130,8 +130,6 @@ public class GuildPresent : NrTSingleton<GuildPresent>
 			// nothing.
 			if( mGiftCount != value) 
 			{  
-				int	preValue = mGiftCount;
-
 				mGiftCount	=	value;
 				if( null != OnChangeGiftCount)
 					OnChangeGiftCount(mGiftCount);
@@ -155,8 +153,6 @@ public class GuildPresent : NrTSingleton<GuildPresent>
 		{
 			if( mCurrentGitPoint != value) 
 			{  
-				long preValue = mCurrentGitPoint;
-
 				mCurrentGitPoint	=	value;
 				if( null != OnChangeGiftPoint )
 					OnChangeGiftPoint(mCurrentGitPoint);
@@ -178,8 +174,6 @@ public class GuildPresent : NrTSingleton<GuildPresent>
 		{
 			if( mCurrentGitExp != value) 
 			{  
-				long preValue = mCurrentGitExp;
-				
 				mCurrentGitExp	=	value;
 
 				// The level is recomputed before OnChangeGiftExp, so exp listeners already see the

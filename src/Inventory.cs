@@ -1279,8 +1279,7 @@ public class Inventory : NrTSingleton<Inventory>
             Func<object> func = () =>
             {
                 Offset<USE_ITEM> useItem = USE_ITEM.CreateUSE_ITEM(NFlatBufferBuilder.FBB, _itemKind, 1, _curItemCount);
-                object info = GS_ITEM_USE_REQ.CreateGS_ITEM_USE_REQ(NFlatBufferBuilder.FBB, useItem, 0, 0L);
-                return info;
+                return GS_ITEM_USE_REQ.CreateGS_ITEM_USE_REQ(NFlatBufferBuilder.FBB, useItem, 0, 0L);
             };
 
             NFlatBufferBuilder.SendBytes<GS_ITEM_USE_REQ>(ePACKET_ID.GS_ITEM_USE_REQ, func);
@@ -1302,8 +1301,7 @@ public class Inventory : NrTSingleton<Inventory>
         FlatBufferBuilder fbb = NFlatBufferBuilder.FBB;
         Func<object> func = () =>
         {
-            Offset<GS_NEWITEM_DELETE_REQ> info = GS_NEWITEM_DELETE_REQ.CreateGS_NEWITEM_DELETE_REQ(fbb, GS_NEWITEM_DELETE_REQ.CreateItemKindVector(fbb, kinds.ToArray()));
-            return info;
+            return GS_NEWITEM_DELETE_REQ.CreateGS_NEWITEM_DELETE_REQ(fbb, GS_NEWITEM_DELETE_REQ.CreateItemKindVector(fbb, kinds.ToArray()));
         };
 
         NFlatBufferBuilder.SendBytes<GS_NEWITEM_DELETE_REQ>(ePACKET_ID.GS_NEWITEM_DELETE_REQ, func);

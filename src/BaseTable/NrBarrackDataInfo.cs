@@ -76,8 +76,7 @@ namespace BaseTable
         /// </summary>
         public static string GetTierSpriteName(int tier)
         {
-            string spriteName = string.Format("Tier_{0:D3}", tier);
-            return spriteName;
+            return string.Format("Tier_{0:D3}", tier);
         }
 
         public int Kind;

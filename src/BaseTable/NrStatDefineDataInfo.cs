@@ -91,8 +91,7 @@ namespace BaseTable
 			}
 
 			// Every minus sign is stripped, so the result is always shown unsigned.
-			var retString = printString.Replace("-", string.Empty);
-			return retString;
+			return printString.Replace("-", string.Empty);
 		}
 	}
 }

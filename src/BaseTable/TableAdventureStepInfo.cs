@@ -38,8 +38,7 @@ namespace BaseTable
         {
             if (!_data.ContainsKey(data.Adventure_Stage_Kind))
             {
-                var dataList = new List<NrAdventureStepDataInfo>();
-                _data[data.Adventure_Stage_Kind] = dataList;
+                _data[data.Adventure_Stage_Kind] = new List<NrAdventureStepDataInfo>();
             }
 
             _data[data.Adventure_Stage_Kind].Add(data);

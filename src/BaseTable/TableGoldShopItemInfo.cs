@@ -124,8 +124,7 @@ namespace BaseTable
         public List<Int32> GetKeyArray()
         {
             // Returns a copy of the keys, so callers cannot change the table through it.
-            List<Int32> retList = new List<int>(_goldShopItemDatas.Keys);
-            return retList;
+            return new List<int>(_goldShopItemDatas.Keys);
         }
 
         public NrGoldShopItemInfo Get(int InTapStatus)

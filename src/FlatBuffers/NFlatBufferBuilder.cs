@@ -50,8 +50,7 @@ namespace FlatBuffers
 
             Func<object> OffsetMethod = () =>
             {
-                object pObject = GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(FBB, 0);
-                return pObject;
+                return GS_RELOGIN_QA_TEST_NFY.CreateGS_RELOGIN_QA_TEST_NFY(FBB, 0);
             };
             SendBytes<GS_RELOGIN_QA_TEST_NFY>(ePACKET_ID.GS_RELOGIN_QA_TEST_NFY, OffsetMethod);
         }

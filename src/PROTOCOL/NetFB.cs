@@ -472,7 +472,7 @@ namespace PROTOCOL
                     }
 
                     //상속된 클래스에서 수신 처리--건수는 처리된 건수
-                    int cntRcvdPacket = ReceiveBuffer(_recvBuffer, _recvHeader);
+                    ReceiveBuffer(_recvBuffer, _recvHeader);
 
                     // The return value of ReceiveBuffer is not checked; the state always goes back
                     // to Header, so a handler cannot ask for the body to be read again.

@@ -238,8 +238,7 @@ namespace PathFind
 			// Reads 64 bits from bitidx toward higher bit numbers across two words; out-of-range
 			// words read as WALL. Example: bitidx 70 gives the low bits of word 1 shifted right 6
 			// and the high bits of word 2 shifted left 58.
-			ulong u64 = (u64r << (64 - bitoffset)) + (u64l >> bitoffset);
-			return u64;
+			return (u64r << (64 - bitoffset)) + (u64l >> bitoffset);
 		}
 
 		public ulong GetDecChunk(int bitidx)
@@ -263,8 +262,7 @@ namespace PathFind
 			ulong u64r = WALL;
 			if (0 <= idx && (idx << 6) < lenBits) u64r = u64datum[idx];
 
-			ulong u64 = (u64r << (64 - bitoffset)) + (u64l >> bitoffset);
-			return u64;
+			return (u64r << (64 - bitoffset)) + (u64l >> bitoffset);
 		}
 
 		public bool this[int bitidx]

@@ -158,8 +158,7 @@ namespace RPU
 
             internal RWWW Dequeue()
             {
-                RWWW item = downloadQueue_.Dequeue();
-                return item;
+                return downloadQueue_.Dequeue();
             }
             
             internal void Clear()
@@ -416,14 +415,12 @@ namespace RPU
 
             string GetLocalFilePath_(string keySubPath)
             {
-                var fullPath = string.Format("{0}{1}", localRoot_, keySubPath);
-                return fullPath;
+                return string.Format("{0}{1}", localRoot_, keySubPath);
             }
             
             string GetHTTPFilePath_(string keySubPath)
             {
-                var fullURL = string.Format("{0}{1}", remoteURL_, keySubPath);
-                return fullURL;
+                return string.Format("{0}{1}", remoteURL_, keySubPath);
             }
 
             bool GetHTTPVersionedFilePath_(string keySubPath, out string fullURL, out float version, out int fileSize)
@@ -554,8 +551,7 @@ namespace RPU
 		public static int CountLoadedAssetBundle
 		{
 			get {
-			    var ret = Resources.FindObjectsOfTypeAll(typeof(AssetBundle));
-				return ret.Length;
+				return Resources.FindObjectsOfTypeAll(typeof(AssetBundle)).Length;
 			}
 		}
 

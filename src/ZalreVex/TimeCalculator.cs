@@ -49,8 +49,7 @@ namespace ZalreVex
 
             // With 10 s elapsed and 25 of 100 units handled, the total is 40 s and 30 s remain.
             int totalTime = Convert.ToInt32(Math.Min(passedTime * totalSize / nowSize, int.MaxValue));
-            var leftTime = Convert.ToInt32(totalTime - passedTime);
-            return leftTime;
+            return Convert.ToInt32(totalTime - passedTime);
         }
     }
 }

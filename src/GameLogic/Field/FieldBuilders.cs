@@ -226,8 +226,7 @@ namespace GameLogic.Field
 		public float GetTimeRemainRatio()
 		{
 			// Clamp01 keeps the result at most 1 after timeRemains drops below zero.
-			float ratio = accposition + Mathf.Clamp01(1f - timeRemains / timeToComplete) * (1f - accposition);
-			return ratio;
+			return accposition + Mathf.Clamp01(1f - timeRemains / timeToComplete) * (1f - accposition);
 		}
 
 		public void FixedUpdateTime()

@@ -298,8 +298,7 @@ namespace RPU.Private
 
         private static bool IsExistLocalFile_(string path)
         {
-            var ret = File.Exists(path);
-            if (!ret)
+            if (!File.Exists(path))
             {
                 Debug.Log(string.Format("CustomCaching. File not found. (path=\"{0}\")", path));
                 return false;
