@@ -195,11 +195,11 @@ namespace BaseTable
         /// <summary>
         /// Keeps the first row for a key; later duplicates are ignored without any log.
         /// </summary>
-        public void Add(int forestId, NrShopResourceDataInfo info)
+        public void Add(int itemKind, NrShopResourceDataInfo info)
         {
-            if (m_purchaseResourceDataInfoList.ContainsKey(forestId) == false)
+            if (m_purchaseResourceDataInfoList.ContainsKey(itemKind) == false)
             {
-                m_purchaseResourceDataInfoList.Add(forestId, info);
+                m_purchaseResourceDataInfoList.Add(itemKind, info);
             }
         }
 
@@ -286,11 +286,11 @@ namespace BaseTable
         /// <summary>
         /// Keeps the first row per shopItemId and ignores duplicates silently.
         /// </summary>
-        public void Add(int forestId, NrShopStaminaDataInfo info)
+        public void Add(int shopItemId, NrShopStaminaDataInfo info)
         {
-            if (m_shopStaminaDataInfoList.ContainsKey(forestId) == false)
+            if (m_shopStaminaDataInfoList.ContainsKey(shopItemId) == false)
             {
-                m_shopStaminaDataInfoList.Add(forestId, info);
+                m_shopStaminaDataInfoList.Add(shopItemId, info);
             }
         }
 
@@ -306,11 +306,11 @@ namespace BaseTable
         /// Linear search over itemKind rather than the key; with several rows of the same item
         /// kind, whichever the dictionary enumerates first is returned.
         /// </summary>
-        public NrShopStaminaDataInfo GetByItemKind(int shopItemId)
+        public NrShopStaminaDataInfo GetByItemKind(int itemKind)
         {
             foreach (KeyValuePair<int, NrShopStaminaDataInfo> pair in this.m_shopStaminaDataInfoList)
             {
-                if (pair.Value.itemKind == shopItemId)
+                if (pair.Value.itemKind == itemKind)
                     return pair.Value;
             }
 

@@ -33,14 +33,14 @@ namespace BaseTable
             // skipped.
             if (!string.IsNullOrEmpty(City_Buff_Positionstr))
             {
-                string[] constants = City_Buff_Positionstr.Split(':');
-                for (int i = 0; i < constants.Length; i++)
+                string[] positions = City_Buff_Positionstr.Split(':');
+                for (int i = 0; i < positions.Length; i++)
                 {
-                    int kind;
-                    if (!int.TryParse(constants[i], out kind)) { continue; }
-                    if (kind > 0)
+                    int position;
+                    if (!int.TryParse(positions[i], out position)) { continue; }
+                    if (position > 0)
                     {
-                        City_Buff_Position.Add(kind);
+                        City_Buff_Position.Add(position);
                     }
                 }
             }

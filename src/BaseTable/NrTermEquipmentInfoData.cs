@@ -25,7 +25,7 @@ namespace BaseTable
 		public int SkinKind;
 		public bool UseChat = false;
 
-		private int tmpData;
+		private int useChatValue;
 
 		public NrTermEquipmentInfoData() { }
 
@@ -50,8 +50,8 @@ namespace BaseTable
 			row.GetColumn(i++, out SkinKind);
 			// The command column is skipped; UseChat is true only for a positive value.
 			i++;    // command column
-			row.GetColumn(i++, out tmpData);
-			UseChat = tmpData > 0;
+			row.GetColumn(i++, out useChatValue);
+			UseChat = useChatValue > 0;
 		}
 
 		private void ParseFixOptionList(string _data)

@@ -305,11 +305,11 @@ namespace BaseTable
 			for (int i = 0; i < maxIterationCount; i++)
 			{
 				int checkoutCount = 0;
-				foreach (KeyValuePair<int, NrCraftEquipmentMaterialnfo> kind in _mapMaterialInfo)
+				foreach (KeyValuePair<int, NrCraftEquipmentMaterialnfo> pair in _mapMaterialInfo)
 				{
-					if ((kind.Value)._nextCombineMaterialKind == buffKind)
+					if ((pair.Value)._nextCombineMaterialKind == buffKind)
 					{
-						buffKind = kind.Value._materialKind;
+						buffKind = pair.Value._materialKind;
 						if (comparekind == buffKind)
 							return true;
 						checkoutCount++;
@@ -325,23 +325,23 @@ namespace BaseTable
 
 
 
-			int	isNextBuffKind = 0;
+			int	nextBuffKind = 0;
 			if (_mapMaterialInfo.ContainsKey(basekind) == true)
-				isNextBuffKind = _mapMaterialInfo[basekind]._nextCombineMaterialKind;
+				nextBuffKind = _mapMaterialInfo[basekind]._nextCombineMaterialKind;
 
-			if (isNextBuffKind > 0)
+			if (nextBuffKind > 0)
 			{
-				buffKind = isNextBuffKind;
+				buffKind = nextBuffKind;
 				for (int i = 0; i < maxIterationCount; i++)
 				{
 					int checkoutCount = 0;
-					foreach (KeyValuePair<int, NrCraftEquipmentMaterialnfo> kind in _mapMaterialInfo)
+					foreach (KeyValuePair<int, NrCraftEquipmentMaterialnfo> pair in _mapMaterialInfo)
 					{
-						if (kind.Value._materialKind == buffKind)
+						if (pair.Value._materialKind == buffKind)
 						{
 							if (comparekind == buffKind)
 								return true;
-							buffKind = kind.Value._nextCombineMaterialKind;
+							buffKind = pair.Value._nextCombineMaterialKind;
 							checkoutCount++;
 							// A next kind of 0 ends the chain.
 							if (buffKind == 0)

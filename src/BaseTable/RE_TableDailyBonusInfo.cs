@@ -207,9 +207,9 @@ namespace BaseTable
 		{
 			NrTableDailyBonusInfo find = null;
 
-			int buf = dlykind + 1;
+			int nextKind = dlykind + 1;
 
-			if (buf == LAST_WEEK)
+			if (nextKind == LAST_WEEK)
 			{   
 				foreach (var kv in _dailyDatas)
 				{
@@ -222,9 +222,9 @@ namespace BaseTable
 			}
 			else
 			{
-				if (buf < LAST_WEEK)
+				if (nextKind < LAST_WEEK)
 				{
-					_dailyDatas.TryGetValue(buf, out find);
+					_dailyDatas.TryGetValue(nextKind, out find);
 				}
 			}
 		

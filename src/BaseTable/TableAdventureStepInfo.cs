@@ -25,10 +25,10 @@ namespace BaseTable
         /// 테이블 데이타 등록
         public void Add(ISetRow data)
         {
-            var eventData = data as NrAdventureStepDataInfo;
-            if (null == eventData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
+            var stepData = data as NrAdventureStepDataInfo;
+            if (null == stepData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
 
-            Add(eventData);
+            Add(stepData);
         }
 
         /// <summary>

@@ -22,10 +22,10 @@ namespace BaseTable
 
         public void Add(ISetRow data)
         {
-            var eventData = data as NrTableArenaDailyRewardInfoData;
-            if (null == eventData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
+            var rewardData = data as NrTableArenaDailyRewardInfoData;
+            if (null == rewardData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
 
-            Add(eventData);
+            Add(rewardData);
         }
 
         /// <summary>

@@ -22,10 +22,10 @@ namespace BaseTable
 
         public void Add(ISetRow data)
         {
-            var eventData = data as NrTableArenaSeasonRewardInfoData;
-            if (null == eventData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
+            var rewardData = data as NrTableArenaSeasonRewardInfoData;
+            if (null == rewardData) { NDebug.LogError("NrEventInfoData cast failed"); return; }
 
-            Add(eventData);
+            Add(rewardData);
         }
 
         /// <summary>

@@ -94,10 +94,10 @@ namespace BaseTable
 			string workShopSlot = string.Empty;
 			row.GetColumn(column++, out limitTable);
 			
-			int workShopBuilding = 0;
-			row.GetColumn(column++, out workShopBuilding);
+			int removableValue = 0;
+			row.GetColumn(column++, out removableValue);
 			// removable is true only when this column holds exactly 1.
-			removable = workShopBuilding == 1;
+			removable = removableValue == 1;
 
 			row.GetColumn(column++, out removeTime);
 			for (int i = 0; i < VALUE_COUNT; ++i)

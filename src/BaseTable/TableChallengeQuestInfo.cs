@@ -138,9 +138,9 @@ namespace BaseTable
 
 		public NrChallengeQuestDataInfo Get(int kind)
 		{
-			NrChallengeQuestDataInfo buffInfo = null;
-			_QuestInfoList.TryGetValue(kind, out buffInfo);
-			return buffInfo;
+			NrChallengeQuestDataInfo questInfo = null;
+			_QuestInfoList.TryGetValue(kind, out questInfo);
+			return questInfo;
 		}
 
 		public Dictionary<int, NrChallengeQuestDataInfo>.Enumerator GetEnum()

@@ -51,9 +51,9 @@ namespace BaseTable
 
         public NrChaoticData Get(int kind)
         {
-            NrChaoticData buffInfo = null;
-            _chaotics.TryGetValue(kind, out buffInfo);
-            return buffInfo;
+            NrChaoticData chaoticData = null;
+            _chaotics.TryGetValue(kind, out chaoticData);
+            return chaoticData;
         }
 
         /// <summary>

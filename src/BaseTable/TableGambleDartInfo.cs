@@ -79,24 +79,24 @@ namespace BaseTable
 			else MPLOG.LogError("NrGambleDartDataInfo cast error!");
 		}
 
-		public void Add(int kind, NrGambleDartDataInfo info)
+		public void Add(int level, NrGambleDartDataInfo info)
 		{
 			// Dictionary.Add throws on a duplicate BuildingLevel, so each level must appear only
 			// once.
-			m_GambleDartDataInfoList.Add(kind, info);
+			m_GambleDartDataInfoList.Add(level, info);
 		}
 
 		/// <summary>
 		/// Returns null for a building level that has no row.
 		/// </summary>
-		public NrGambleDartDataInfo Get(int kind)
+		public NrGambleDartDataInfo Get(int level)
 		{
-			if (false == m_GambleDartDataInfoList.ContainsKey(kind))
+			if (false == m_GambleDartDataInfoList.ContainsKey(level))
 			{
 				return null;
 			}
 
-			return m_GambleDartDataInfoList[kind];
+			return m_GambleDartDataInfoList[level];
 		}
 	}
 }

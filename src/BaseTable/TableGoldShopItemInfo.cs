@@ -100,23 +100,23 @@ namespace BaseTable
         /// second row's items get 1, the third's 2, and so on. The later row object itself is
         /// discarded.
         /// </summary>
-        public void Add(Int32 InTapStatus, NrGoldShopItemInfo info)
+        public void Add(Int32 InTapID, NrGoldShopItemInfo info)
         {
-            if (false == _goldShopItemDatas.ContainsKey(InTapStatus))
-                _goldShopItemDatas.Add(InTapStatus, info);
+            if (false == _goldShopItemDatas.ContainsKey(InTapID))
+                _goldShopItemDatas.Add(InTapID, info);
             else
             {
-                if (_goldShopItemDatas[InTapStatus]._listGoldShopItemInfo == null) return;
+                if (_goldShopItemDatas[InTapID]._listGoldShopItemInfo == null) return;
                 if (info._listGoldShopItemInfo == null) return;
 
-                _goldShopItemDatas[InTapStatus]._SmallClassCount++;
+                _goldShopItemDatas[InTapID]._SmallClassCount++;
 
                 for (int iIndex = 0; iIndex < info._listGoldShopItemInfo.Count; iIndex++)
                 {
                     GoldShopItemInfo temp = info._listGoldShopItemInfo[iIndex];
 
-                    GoldShopItemInfo newGoldShopItemInfo = new GoldShopItemInfo(_goldShopItemDatas[InTapStatus]._SmallClassCount, temp._ItemKind, temp._ItemTip);
-                    _goldShopItemDatas[InTapStatus]._listGoldShopItemInfo.Add(newGoldShopItemInfo);
+                    GoldShopItemInfo newGoldShopItemInfo = new GoldShopItemInfo(_goldShopItemDatas[InTapID]._SmallClassCount, temp._ItemKind, temp._ItemTip);
+                    _goldShopItemDatas[InTapID]._listGoldShopItemInfo.Add(newGoldShopItemInfo);
                 }
             }
         }
@@ -127,12 +127,12 @@ namespace BaseTable
             return new List<int>(_goldShopItemDatas.Keys);
         }
 
-        public NrGoldShopItemInfo Get(int InTapStatus)
+        public NrGoldShopItemInfo Get(int InTapID)
         {
-            if (false == _goldShopItemDatas.ContainsKey(InTapStatus))
+            if (false == _goldShopItemDatas.ContainsKey(InTapID))
                 return null;
 
-            return _goldShopItemDatas[InTapStatus];
+            return _goldShopItemDatas[InTapID];
         }
     }
 }

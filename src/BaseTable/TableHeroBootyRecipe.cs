@@ -30,18 +30,18 @@ namespace BaseTable
                 row.GetColumn( columnIndex++, out dropInfoTemp );
 
                 var seperators = new char[] { ';' };
-                string[] RecipeCountArray = dropInfoTemp.Split( seperators );
+                string[] DropInfoArray = dropInfoTemp.Split( seperators );
 
-                if( RecipeCountArray == null ||
-                    RecipeCountArray.Length <= 0 )
+                if( DropInfoArray == null ||
+                    DropInfoArray.Length <= 0 )
                     return;
 
-                for( int i = 0; i < RecipeCountArray.Length; ++i )
+                for( int i = 0; i < DropInfoArray.Length; ++i )
                 {
                     var seperators1 = new char[] { '(', ':', ')' };
                     // "(5:10)" splits into "", "5", "10", "" (four parts), so index 1 is the first
                     // number and index 2 the second.
-                    string[] DetailInfoArray = RecipeCountArray[ i ].Split( seperators1 );
+                    string[] DetailInfoArray = DropInfoArray[ i ].Split( seperators1 );
 
                     // Entries with fewer than four parts, such as "5:10" without parentheses, are
                     // skipped quietly.
@@ -67,14 +67,14 @@ namespace BaseTable
             }
 
             {
-                string recipeCountKeyColumnName = string.Empty; row.GetColumn( columnIndex++, out recipeCountKeyColumnName );
+                string needItemsText = string.Empty; row.GetColumn( columnIndex++, out needItemsText );
 
                 // An empty need-items column leaves NeedItems empty and is not an error.
-                if( string.IsNullOrEmpty( recipeCountKeyColumnName ) )
+                if( string.IsNullOrEmpty( needItemsText ) )
                     return;
 
                 var seperators = new char[] { ';' };
-                string[] RecipeCountArray = recipeCountKeyColumnName.Split( seperators );
+                string[] RecipeCountArray = needItemsText.Split( seperators );
 
                 if( RecipeCountArray == null ||
                     RecipeCountArray.Length <= 0 )

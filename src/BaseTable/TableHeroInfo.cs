@@ -108,14 +108,14 @@ namespace BaseTable
 
         public void Add( NLibCs.ISetRow data )
         {
-            NrTableHeroInfoData heroCreatorInfo = data as NrTableHeroInfoData;
-            if( heroCreatorInfo == null )
+            NrTableHeroInfoData heroInfo = data as NrTableHeroInfoData;
+            if( heroInfo == null )
             {
                 NDebug.LogError( "NrTableHeroInfoData cast failed" );
                 return;
             }
 
-            Add( heroCreatorInfo );
+            Add( heroInfo );
         }
 
         /// <summary>

@@ -36,14 +36,14 @@ namespace BaseTable
 
         public void Add( NLibCs.ISetRow data )
         {
-            NrTableHeroLevelInfoData eventInfo = data as NrTableHeroLevelInfoData;
-            if( eventInfo == null )
+            NrTableHeroLevelInfoData levelInfo = data as NrTableHeroLevelInfoData;
+            if( levelInfo == null )
             {
                 NDebug.LogError( "NrEventInfoData cast failed" );
                 return;
             }
 
-            _heroLevelInfo = eventInfo;
+            _heroLevelInfo = levelInfo;
         }
 
         public NrTableHeroLevelInfoData Get()

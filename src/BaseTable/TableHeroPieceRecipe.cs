@@ -36,10 +36,10 @@ namespace BaseTable
             for( int i = 0; i < 5; ++i )
             {
                 {
-                    string recipeCountKeyColumnName = string.Empty; row.GetColumn( columnIndex++, out recipeCountKeyColumnName );
+                    string needCountAndTimerText = string.Empty; row.GetColumn( columnIndex++, out needCountAndTimerText );
                     // Split is called on the column value directly, so a null value from the row
                     // would throw here.
-                    string[] NeedCountAndTimerInfo = recipeCountKeyColumnName.Split( new char[] { ':' } );
+                    string[] NeedCountAndTimerInfo = needCountAndTimerText.Split( new char[] { ':' } );
 
                     if( NeedCountAndTimerInfo == null ||
                         NeedCountAndTimerInfo.Length <= 1 )

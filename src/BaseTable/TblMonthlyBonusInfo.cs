@@ -75,9 +75,9 @@ namespace BaseTable
                     // shaped "(kind:count)"; "(10:2)" parses to kind 10, count 2 at indexes 1 and
                     // 2.
                     string[] rewards = reward.Split('|', '&', ';');
-                    for (int characterIndex = 0; characterIndex < rewards.Length; ++characterIndex)
+                    for (int rewardIndex = 0; rewardIndex < rewards.Length; ++rewardIndex)
                     {
-                        string[] Items = rewards[characterIndex].Split('(', ':', ')');
+                        string[] Items = rewards[rewardIndex].Split('(', ':', ')');
                         
                         // A token without both kind and count makes int.Parse or the index throw,
                         // which is not caught here.
