@@ -339,7 +339,7 @@ public class T_Guild_Research_Info : TableT<BaseTable.NrGuildResearchInfo, Tuple
 
             int col = 0;
 
-            string req_item_str = string.Empty;
+            string buff_str = string.Empty;
             string req_point_str = string.Empty;
 
             row.GetColumn(col++, out val.lsKind);
@@ -373,11 +373,11 @@ public class T_Guild_Research_Info : TableT<BaseTable.NrGuildResearchInfo, Tuple
 
             row.GetColumn(col++, out val._reqSecond);
 
-            row.GetColumn(col++, out req_item_str);
+            row.GetColumn(col++, out buff_str);
 
-            if (!string.IsNullOrEmpty(req_item_str))
+            if (!string.IsNullOrEmpty(buff_str))
             {
-                string[] buff_list = req_item_str.Split(':');
+                string[] buff_list = buff_str.Split(':');
 
                 for (int i = 0; i < buff_list.Length; ++i)
                 {
@@ -409,14 +409,14 @@ public class T_Guild_Research_Info : TableT<BaseTable.NrGuildResearchInfo, Tuple
             // literal "(null)" means none.
             if (!string.IsNullOrEmpty(req_point_str) && !req_point_str.Equals("(null)"))
             {
-                string[] kids = req_point_str.Split('|', '&');
+                string[] parents = req_point_str.Split('|', '&');
 
-                for (int i = 0; i < kids.Length; ++i)
+                for (int i = 0; i < parents.Length; ++i)
                 {
                     // "(101:2)" splits into "", "101", "2", "", so element 1 is the kind and
                     // element 2 the level. int.Parse or short.Parse throw on anything else.
-                    string[] kid_info = kids[i].Split('(', ':', ')');
-                    val.reqParents.Add(new Skill.Tree.ReqParent(int.Parse(kid_info[1]), short.Parse(kid_info[2])));
+                    string[] parent_info = parents[i].Split('(', ':', ')');
+                    val.reqParents.Add(new Skill.Tree.ReqParent(int.Parse(parent_info[1]), short.Parse(parent_info[2])));
                 }
 
                 // Reads the character after each ')' to record the operator between prerequisites,

@@ -662,9 +662,9 @@ public class Inventory : NrTSingleton<Inventory>
 	{
 		// List<int>.Find returns the matching value itself, not its index, and 0 when nothing
 		// matches, so this test only means "found" for kinds above zero.
-		int iIndex = NewItemKinds.Find(first => first.Equals(kind));
+		int foundKind = NewItemKinds.Find(first => first.Equals(kind));
 
-		return iIndex > 0;
+		return foundKind > 0;
 	}
 
     public int NewItemCount()
@@ -703,9 +703,9 @@ public class Inventory : NrTSingleton<Inventory>
 	{
 		// Find yields the matching kind or 0 when absent; the result is compared as a value, so a
 		// kind of 0 or below never counts as new.
-		int iIndex = NewEquipKinds.Find(first => first.Equals(kind));
+		int foundKind = NewEquipKinds.Find(first => first.Equals(kind));
 
-		return iIndex > 0;
+		return foundKind > 0;
 	}
 
 	public event System.Action<int,int> onUpateItem;
@@ -1050,9 +1050,9 @@ public class Inventory : NrTSingleton<Inventory>
 	{
 		// Find returns the element, with 0 as the not-found default, so only positive kinds can be
 		// reported as new materials.
-		int iIndex = NewMaterialKinds.Find(first => first.Equals(kind));
+		int foundKind = NewMaterialKinds.Find(first => first.Equals(kind));
 
-		return iIndex > 0;
+		return foundKind > 0;
 	}
 
 	public void SetStatBuffData(GameDefine.eBUFF_STAT_KIND eStatKind ,

@@ -358,10 +358,10 @@ public class SQLiteManager : NrTSingleton<SQLiteManager>
     void CheckVersion()
     {
         // GetInt returns 0 when the key is missing, so a first run counts as version 0.
-        int checker = PlayerPrefs.GetInt("sqlver");
-        if (checker != _version)
+        int savedVersion = PlayerPrefs.GetInt("sqlver");
+        if (savedVersion != _version)
         {
-            UpdateVersion(checker, _version);
+            UpdateVersion(savedVersion, _version);
             PlayerPrefs.SetInt("sqlver", _version);
         }
     }
