@@ -317,20 +317,20 @@ namespace PROTOCOL
         {
             try
             {
-                Socket m_socket = (Socket)i_result.AsyncState;
+                Socket socket = (Socket)i_result.AsyncState;
 
                 // For a failed connect, EndConnect is still called after the fail callback so the
                 // connect error shows up as an exception.
-                if (m_socket.Connected == false)
+                if (socket.Connected == false)
                 {
                     if (this._failfunc != null)
                         this._failfunc();
 
-                    m_socket.EndConnect(i_result);
+                    socket.EndConnect(i_result);
                 }
                 else
                 {
-                    m_socket.EndConnect(i_result);
+                    socket.EndConnect(i_result);
 
                     Debug.LogWarning("server connected");
 

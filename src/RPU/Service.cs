@@ -669,9 +669,9 @@ namespace RPU
             TeldetecCache.InitiailzeCustumCaching_WithOutReadCachelist(localRoot);
         }
 
-        public static void AddCacheListIncludeFileSize(string url, int nVersion, long fFilesize)
+        public static void AddCacheListIncludeFileSize(string url, int nVersion, long fileSize)
         {
-            TeldetecCache.AddCacheListIncludeFileSize(url, nVersion, fFilesize);
+            TeldetecCache.AddCacheListIncludeFileSize(url, nVersion, fileSize);
         }
 
         public static void SaveCacheList()

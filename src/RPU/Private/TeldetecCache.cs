@@ -32,11 +32,11 @@ namespace RPU.Private
                 }
                 else
                 {
-                    string str = string.Format("{0}{1}", TeldetecCache.localRoot_, this.keySubPath);
-                    str = str.Replace("//", "/");
+                    string filePath = string.Format("{0}{1}", TeldetecCache.localRoot_, this.keySubPath);
+                    filePath = filePath.Replace("//", "/");
                     try
                     {
-                        string[] strArray = str.Split(new char[] { '/' });
+                        string[] strArray = filePath.Split(new char[] { '/' });
                         StringBuilder builder = new StringBuilder();
                         for (int i = 0; i < (strArray.Length - 1); i++)
                         {
@@ -48,11 +48,11 @@ namespace RPU.Private
                             }
                         }
                         this.isExistLocalFile = false;
-                        if (File.Exists(str))
+                        if (File.Exists(filePath))
                         {
-                            File.Delete(str);
+                            File.Delete(filePath);
                         }
-                        using (FileStream stream = File.Create(str))
+                        using (FileStream stream = File.Create(filePath))
                         {
                             using (BinaryWriter writer = new BinaryWriter(stream, Encoding.UTF8))
                             {
@@ -67,14 +67,14 @@ namespace RPU.Private
                                     }
                                     try
                                     {
-                                        if (File.Exists(str))
+                                        if (File.Exists(filePath))
                                         {
-                                            File.Delete(str);
+                                            File.Delete(filePath);
                                         }
                                     }
                                     catch (Exception exception)
                                     {
-                                        Debug.LogWarning(string.Format("RPU: TeldetecCache Fail! delete file. (Path=\"{1}\") : {0}", exception, str));
+                                        Debug.LogWarning(string.Format("RPU: TeldetecCache Fail! delete file. (Path=\"{1}\") : {0}", exception, filePath));
                                     }
                                 }
                                 else if (!TeldetecCache.cacheList_.ContainsKey(this.keySubPath))
@@ -157,7 +157,7 @@ namespace RPU.Private
             }
         }
 
-        internal static void AddCacheListIncludeFileSize(string url, int nVersion, long fFilesize)
+        internal static void AddCacheListIncludeFileSize(string url, int nVersion, long fileSize)
         {
             url = url.ToLower();
             CacheItem item = null;
@@ -167,7 +167,7 @@ namespace RPU.Private
                 item = new CacheItem();
                 item.keySubPath = url;
                 item.version = nVersion;
-                item.fileSize = fFilesize;
+                item.fileSize = fileSize;
                 cacheList_.Add(item.keySubPath, item);
             }
             else if (item.version < nVersion)
