@@ -130,13 +130,6 @@ namespace Game.Tests
 			Assert.Null(TablePackageItemLabel.Instance.GetByKind(9));
 		}
 
-		static T Row<T>(string text) where T : ISetRow, new()
-		{
-			var row = new T();
-			row.SetData(new NDataReader.Row(text));
-			return row;
-		}
-
 		[Fact]
 		public void CompoundCellsAndDuplicateKeys()
 		{
@@ -149,13 +142,13 @@ namespace Game.Tests
 			// without "(kind:level)" throws.
 			var cells = Enumerable.Repeat("0", 40).ToArray();
 			cells[35] = "";
-			var bare = Row<NrShipDataInfo>(string.Join("\t", cells));
+			var bare = Row<NrShipDataInfo>(cells);
 			Assert.Equal((0, 0), (bare.upgradeKindGroup.Sum(), bare.skillKind));
 			cells[29] = string.Join(";", Enumerable.Range(1, 13));
-			Assert.Throws<IndexOutOfRangeException>(() => Row<NrShipDataInfo>(string.Join("\t", cells)));
+			Assert.Throws<IndexOutOfRangeException>(() => Row<NrShipDataInfo>(cells));
 			cells[29] = "";
 			cells[35] = "1001";
-			Assert.Throws<IndexOutOfRangeException>(() => Row<NrShipDataInfo>(string.Join("\t", cells)));
+			Assert.Throws<IndexOutOfRangeException>(() => Row<NrShipDataInfo>(cells));
 			Assert.Throws<FormatException>(() => Row<NrGoldShopItemInfo>("1\t1\t101:x\ttip"));
 
 			// Duplicate keys, as each table handles them.
