@@ -340,8 +340,8 @@ namespace PathFind
 
 		public static bool BlockStop(ulong Bu, ulong Bd, ulong Bn, bool isR2L, ref short offset, ref bool isJP)
 		{
-			int bitNUpp;
-			int bitGoal;
+			int bitTarget;
+			int bitStop;
 			//입력 Bu, Bd, Bn 을 조합한 후, 목표까지의 비트 위치를 계산하고, offset을 특정
 			//Bu, Bd, Bn에서 목표까지 차단물체가 없으면 return false, 있으면 return true
 			ulong U = isR2L ? (Bu << 1) & ~Bu : (Bu >> 1) & ~Bu;
@@ -351,19 +351,19 @@ namespace PathFind
 
 			if (isR2L)
 			{
-				bitNUpp = CountZeroLSB(Bn);		// Bn안에 위치한 목표의 bit번호
-				bitGoal = CountZeroLSB(F);		// Bn의 왼쪽에 '경유지'가 있다면 Bn보다 왼쪽에 있는 '차단물체'의 번호
+				bitTarget = CountZeroLSB(Bn);		// Bn안에 위치한 목표의 bit번호
+				bitStop = CountZeroLSB(F);		// Bn의 왼쪽에 '경유지'가 있다면 Bn보다 왼쪽에 있는 '차단물체'의 번호
 			}
 			else
 			{
-				bitNUpp = CountZeroMSB(Bn);		// Bn안에 위치한 목표의 bit번호
-				bitGoal = CountZeroMSB(F);		// Bn의 오른쪽에 '경유지'가 있다면 Bn보다 오른쪽에 있는 '차단물체'의 번호
+				bitTarget = CountZeroMSB(Bn);		// Bn안에 위치한 목표의 bit번호
+				bitStop = CountZeroMSB(F);		// Bn의 오른쪽에 '경유지'가 있다면 Bn보다 오른쪽에 있는 '차단물체'의 번호
 			}
 
 			// A forced neighbour before the target means a jump point stops short of it, one bit
 			// before the stop bit; otherwise the target bit is the offset.
-			isJP = bitGoal < bitNUpp;
-			offset = (short)(isJP ? bitGoal - 1 : bitNUpp);
+			isJP = bitStop < bitTarget;
+			offset = (short)(isJP ? bitStop - 1 : bitTarget);
 			return true;
 		}
 	}
