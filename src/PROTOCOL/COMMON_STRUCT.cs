@@ -165,9 +165,7 @@ namespace COMMON
 			i8IsleStatus = info.i8IsleStatus;					// Isle Status
 			i16ImageID = info.i16ImageID;					// Lord Image Index
 			i32ServerID = info.i32ServerID;					// World ID
-			// CharName is assigned by reference, not copied. After Set both records share one
-			// array, so a later write into either name shows up in the other.
-			CharName = info.CharName;
+			CharName = (char[])info.CharName.Clone();
 			i32CombinationCount = info.i32CombinationCount;			// duplicated user count
 			MaintenanceLeftTime = info.MaintenanceLeftTime;			// Maintenance Left Time (botton)
 		}
@@ -764,8 +762,8 @@ namespace COMMON
 		
 		
 		/// <summary>
-		/// Copies from another GAMBLE_DATA rather than from a message. All scalars are copied, but
-		/// the dart array is shared.
+		/// Copies from another GAMBLE_DATA rather than from a message. All scalars are copied, and
+		/// the dart array is copied into an array of its own.
 		/// </summary>
 		public void Set(PROTOCOL.COMMON.GAMBLE_DATA gambleData)
 		{
@@ -783,14 +781,11 @@ namespace COMMON
 			DartFreeCount = gambleData.DartFreeCount;	
 			DartPlayCount = gambleData.DartPlayCount;
 			DartGoldPlayCount = gambleData.DartGoldPlayCount;
-            // This assigns the source's array itself, so both GAMBLE_DATA objects share
-            // DartAllot_ItemKind afterwards and changing an entry in one changes the other.
-            DartAllot_ItemKind = gambleData.DartAllot_ItemKind;
+            DartAllot_ItemKind = (int[])gambleData.DartAllot_ItemKind.Clone();
 		}
 
 		/// <summary>
-		/// Init zeroes the play counters and timestamps but leaves DartGoldPlayCount and
-		/// DartAllot_ItemKind as they were.
+		/// Init zeroes the play counters and timestamps but leaves DartAllot_ItemKind as it was.
 		/// </summary>
 		public void Init()
 		{
@@ -804,6 +799,7 @@ namespace COMMON
 			DiceGoldPlayCount_Silver = 0;
 			DartFreeCount = 0;
 			DartPlayCount = 0;
+			DartGoldPlayCount = 0;
 
 			DiceLastFreeGetTime = 0;
 			DartLastFreeGetTime = 0;

@@ -64,6 +64,19 @@ namespace Game.Tests
 			var copy = new TERRITORY_INFO();
 			copy.Set(territory);
 			Assert.Equal((5L, (short)-40, 3600L, "Sven"), (copy.i64UID, copy.i16Pos_Y, copy.MaintenanceLeftTime, Text(copy.CharName)));
+			// The copy's name is its own array.
+			copy.CharName[0] = 'X';
+			Assert.Equal("Sven", Text(territory.CharName));
+
+			// The dart board is copied into its own array; Init zeroes every play counter but keeps the board.
+			var gamble = new GAMBLE_DATA { DartGoldPlayCount = 4 };
+			gamble.DartAllot_ItemKind[0] = 7;
+			var gambleCopy = new GAMBLE_DATA();
+			gambleCopy.Set(gamble);
+			gambleCopy.DartAllot_ItemKind[0] = 9;
+			Assert.Equal(((short)4, 7, 9), (gambleCopy.DartGoldPlayCount, gamble.DartAllot_ItemKind[0], gambleCopy.DartAllot_ItemKind[0]));
+			gamble.Init();
+			Assert.Equal(((short)0, 7), (gamble.DartGoldPlayCount, gamble.DartAllot_ItemKind[0]));
 
 			var skill = new SKILL_INFO { SkillCategory = 4 };
 			skill.Set(Receive(fbb => FB.COMMON_SKILL.CreateCOMMON_SKILL(fbb, 41L, 3001, 7).Value, FB.COMMON_SKILL.GetRootAsCOMMON_SKILL));
@@ -132,6 +145,10 @@ namespace Game.Tests
 			Assert.Equal((1001L, (byte)3, (short)1, (short)2, (short)202, 8000, 2, 100L, 200L), (sail._id, sail._state, sail._type, sail._grade, sail._image, sail._disassembleItemKind, sail._disassembleItemCount, sail._startGameTime, sail._expireGameTime));
 			Assert.Equal((11, 4, (byte)2, 5000000000L), (sail._ability.Kind, sail._ability.Level, sail._ability.OwnerType, sail._ability.OwnerValue));
 			Assert.Equal((1, 301, false, true), (sail.SlotCount(), sail.GetMaterialKind(), sail.CanCarve(), sail.IsNormalTermEquipment()));
+			// A message without an ability gives an item without one.
+			var plain = sail.Clone();
+			plain.Set(Receive(fbb => FB.EQUIPMENT.CreateEQUIPMENT(fbb, 1002L).Value, FB.EQUIPMENT.GetRootAsEQUIPMENT));
+			Assert.Equal((1002L, 0, 0, 0L), (plain._id, plain._ability.Kind, plain._ability.Level, plain._ability.OwnerValue));
 
 			// Buff 101 is a percentage on a locked target (printed with its sign turned).
 			sail.RefreshDisplayInfo();
@@ -170,6 +187,7 @@ namespace Game.Tests
 			// The clone has an ability of its own: it keeps all four values, and clearing it leaves the source's.
 			Assert.Equal(((byte)2, 5000000000L), (skin._ability.OwnerType, skin._ability.OwnerValue));
 			skin.Clear();
+			Assert.Equal((0L, 0L), (skin._startGameTime, skin._expireGameTime));
 			Assert.Equal((11, 4, (byte)2, 5000000000L), (sail._ability.Kind, sail._ability.Level, sail._ability.OwnerType, sail._ability.OwnerValue));
 
 			// FromString: kinds, values and percentages by ':', the ability after them; short strings give null.

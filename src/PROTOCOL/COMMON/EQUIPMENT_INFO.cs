@@ -269,8 +269,11 @@ namespace PROTOCOL.COMMON
 			_startGameTime = i_rhs.StartGameTime;
 			_expireGameTime = i_rhs.ExpireGameTime;
 
-			// A null flatbuffer leaves every field unchanged instead of clearing them.
-			_ability.Set(i_rhs.Ability);
+			// A message without an ability gives an item without one.
+			if (i_rhs.Ability == null)
+				_ability.Clear();
+			else
+				_ability.Set(i_rhs.Ability);
 		}
 
 		/// <summary>
@@ -300,9 +303,6 @@ namespace PROTOCOL.COMMON
 			return clone;
 		}
 
-		/// <summary>
-		/// The start and expire times are not reset here.
-		/// </summary>
 		public void Clear()
 		{
 			_id = 0;
@@ -320,6 +320,9 @@ namespace PROTOCOL.COMMON
 
 			_disassembleItemKind = 0;
 			_disassembleItemCount = 0;
+
+			_startGameTime = 0;
+			_expireGameTime = 0;
 
 			_ability.Clear();
 		}
