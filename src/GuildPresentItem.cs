@@ -457,14 +457,14 @@ public class HeroItemInventory
 				if (item != null)
 				{
 					// count replaces the stored amount, and zero or below removes the entry. A
-					// missing fragment is added whatever the count, but a missing soul stone only
-					// when the count is above zero.
+					// missing fragment is added, as a missing soul stone is, only when the count is
+					// above zero.
 					if(0 < count)
 						item.Count = count;
 					else
 						_heroPieceItems.Remove(item);
 				}
-				else
+				else if(0 < count)
 				{
 					_heroPieceItems.Add(new HeroPieceItem(kind, count));
 				}
@@ -503,7 +503,7 @@ public class HeroItemInventory
 	}
 
 	/// <summary>
-	/// Adds count to the stored amount and removes the entry when it reaches exactly 0. Kinds not
+	/// Adds count to the stored amount and removes the entry when it reaches 0 or below. Kinds not
 	/// already held are not added.
 	/// </summary>
 	public bool AddHeroItemNum(int kind, int count, bool isUpdateUse)
@@ -518,10 +518,10 @@ public class HeroItemInventory
 				if (item != null)
 				{	
 					item.Count += count;
-					if(item.Count == 0)
+					if(item.Count <= 0)
 						_heroPieceItems.Remove(item);
 
-					// Read after a possible Remove, so a removed item still reports 0 here.
+					// Read after a possible Remove, so a removed item still reports its last count here.
 					itemNum = item.Count;
 					if (0 != itemNum)
 					{
@@ -537,7 +537,7 @@ public class HeroItemInventory
 				if (item != null)
 				{
 					item.num += count;
-					if(item.num == 0)
+					if(item.num <= 0)
 						_heroBootyItems.Remove(item);
 
 					itemNum = item.num;

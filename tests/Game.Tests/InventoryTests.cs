@@ -401,6 +401,16 @@ namespace Game.Tests
 			inv.SetItemNum(360001, 0);
 			Assert.Null(hero.GetPieceItem(310001));
 			Assert.Null(hero.GetBootyItem(360001));
+			// A missing fragment is added only for a count above 0; a count that falls below 0 removes the entry.
+			inv.SetItemNum(310009, 0);
+			inv.SetItemNum(310008, -2);
+			Assert.Equal(new[] { 310002 }, hero.GetHeroPieceItems().Select(p => p.Kind));
+			inv.SetItem(310001, 3);
+			inv.SetItem(360005, 3);
+			inv.AddItemNum(310001, -5);
+			inv.AddItemNum(360005, -5);
+			Assert.Equal(new[] { 310002 }, hero.GetHeroPieceItems().Select(p => p.Kind));
+			Assert.Empty(hero.GetHeroBootyItems());
 
 			hero.SetNewHeroPieceKinds(new List<int> { 310001 });
 			hero.AddNewHeroPieceKinds(new List<int> { 310001, 310002 });
