@@ -52,8 +52,7 @@ namespace BaseTable
 
 			row.GetColumn(idx++, out strTemp);						// NPC Command
 			mc = Regex.Matches(strTemp, @"(\-)*\d+(\.\d+)*|[\/\\_a-zA-Z0-9]+");
-			// Five tokens are required here, but only the first three are used.
-			if(mc.Count >= 5)
+			if(mc.Count >= 3)
 			{
 				StoryCommand = new STORY.StoryCommand(int.Parse(mc[0].Value), int.Parse(mc[1].Value), int.Parse(mc[2].Value));
 			}

@@ -199,9 +199,9 @@ namespace BaseTable
 		public bool IsLastWeek(int dlyKind) { return dlyKind >= LAST_WEEK; }
 
 		/// <summary>
-		/// Returns the row for the next week. When the next week is LAST_WEEK it picks, among kinds
-		/// at or above LAST_WEEK, one whose level range holds castleLevel; if several match,
-		/// dictionary order decides. It returns null past the last week or when nothing matches.
+		/// Returns the row for the next week. When the next week is LAST_WEEK or later it picks, among
+		/// kinds at or above LAST_WEEK, one whose level range holds castleLevel; if several match,
+		/// dictionary order decides. It returns null when nothing matches.
 		/// </summary>
 		public NrTableDailyBonusInfo GetNextWeek(int dlykind, int castleLevel)
 		{
@@ -209,7 +209,7 @@ namespace BaseTable
 
 			int nextKind = dlykind + 1;
 
-			if (nextKind == LAST_WEEK)
+			if (nextKind >= LAST_WEEK)
 			{   
 				foreach (var kv in _dailyDatas)
 				{

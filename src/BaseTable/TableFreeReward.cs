@@ -40,11 +40,11 @@ namespace BaseTable
 		}
 
 		/// <summary>
-		/// The kind argument is not used; this always returns the row's count.
+		/// The row's count for its own reward kind, and 0 for any other kind.
 		/// </summary>
 		public int GetRewardValue(int kind)
 		{
-			return _count;
+			return (kind == _kind) ? _count : 0;
 		}
 	}
 

@@ -761,12 +761,13 @@ namespace BaseTable
         }
 
 		/// <summary>
-		/// Returns the last match found in dictionary order, not the item with the highest
-		/// itemvalue2 at or below the value. It returns 0 if nothing matches.
+		/// Returns the item with the highest itemvalue2 at or below the value. It returns 0 if
+		/// nothing matches.
 		/// </summary>
 		public int GetItemByAddingTypeAndLimitValue( int AddingType, int value )
 		{
 			int kind = 0;
+			int limit = int.MinValue;
 
 			var en = m_itemDataInfoList.GetEnumerator();
 
@@ -774,9 +775,10 @@ namespace BaseTable
 			{
 				if( en.Current.Value.itemAddingType == AddingType )
 				{
-					if( en.Current.Value.itemvalue2 <= value )
+					if( en.Current.Value.itemvalue2 <= value && en.Current.Value.itemvalue2 >= limit )
 					{
 						kind = en.Current.Value.itemKind;
+						limit = en.Current.Value.itemvalue2;
 					}
 				}
 			}

@@ -111,7 +111,9 @@ namespace Game.Tests
 			Assert.Same(bonus.Get(12), bonus.GetNextWeek(11, 5));
 			Assert.Same(bonus.Get(13), bonus.GetNextWeek(11, 15));
 			Assert.Null(bonus.GetNextWeek(11, 50));
-			Assert.Null(bonus.GetNextWeek(12, 5));
+			// after a final week the next is again chosen among the final-week rows
+			Assert.Same(bonus.Get(12), bonus.GetNextWeek(12, 5));
+			Assert.Same(bonus.Get(13), bonus.GetNextWeek(13, 15));
 			Assert.True(bonus.IsLastWeek(13) && !bonus.IsLastWeek(11));
 
 			var points = TableDailyPointInfo.Instance;
@@ -126,6 +128,7 @@ namespace Game.Tests
 			var gem = free.Get(3);
 			Assert.Equal((10, "icon_gem", 5, 4, 5), (gem._castleLevelMin, gem._rewardIcon, gem._rewardIconValue, gem._kind, gem._count));
 			Assert.Equal((0, 100, 200, 200, 5), (free.GetCount(0), free.GetCount(1), free.GetCount(5), free.GetCount(9), free.GetCount(30)));
+			Assert.Equal((5, 0), (gem.GetRewardValue(4), gem.GetRewardValue(3)));
 		}
 
 		[Fact]

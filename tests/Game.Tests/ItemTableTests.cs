@@ -80,6 +80,9 @@ namespace Game.Tests
 			Assert.Equal(5002, items.Get(5000, 3).itemKind);
 			items.Add(Item(5000, 1, 6, 1, 1));
 			Assert.Same(accel, items.Get(5000));
+			// The adding type picks the highest limit at or below the value, whatever the order of adding.
+			items.Add(Row<NrItemDataInfo>(4999, "ACCEL_1M", 1, 1, 6, 60, 5, 0, 0, 0, 0, 1, "", "icon_accel", "1m", "ITEM_INST_4999", "", "Atlas_Icon_Item", 1, 1, 1, 0, "-", "-", 2, 0));
+			Assert.Equal(5000, items.GetItemByAddingTypeAndLimitValue(2, 15));
 		}
 
 		[Fact]

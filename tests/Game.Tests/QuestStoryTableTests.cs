@@ -111,10 +111,10 @@ namespace Game.Tests
 			Assert.Equal(new[] { (1, "STORY_DLG_1", "face_a"), (2, "STORY_DLG_2", "face_b") }, step1.InitDialog.Select(d => (d.Speaker, d.Text, d.Option)));
 			Assert.Equal(new[] { (1, "STORY_DLG_3", "face_c") }, step1.MiddleDialog.Select(d => (d.Speaker, d.Text, d.Option)));
 
-			// Too few tokens leave a part null; dialogs need whole groups of three.
+			// Three values make a command; too few tokens leave a part null; dialogs need whole groups of three.
 			var step2 = triggers.Get(5001, 2);
 			Assert.Equal((30, 502), (step2.StorySpawn.X, step2.StorySpawn.Kind));
-			Assert.Null(step2.StoryCommand);
+			Assert.Equal((1, 2, 3), (step2.StoryCommand.Command, step2.StoryCommand.Target, step2.StoryCommand.Value));
 			Assert.Null(step2.StoryClear);
 			Assert.Null(step2.InitDialog);
 			Assert.Null(step2.MiddleDialog);
