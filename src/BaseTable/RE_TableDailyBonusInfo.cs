@@ -222,10 +222,7 @@ namespace BaseTable
 			}
 			else
 			{
-				if (nextKind < LAST_WEEK)
-				{
-					_dailyDatas.TryGetValue(nextKind, out find);
-				}
+				_dailyDatas.TryGetValue(nextKind, out find);
 			}
 		
 			return find;
