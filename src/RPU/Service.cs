@@ -197,13 +197,13 @@ namespace RPU
             List<WWWDownloadCallback>   callbackList_ = new List<WWWDownloadCallback>();
 			static Progress 	nullProgress = new Progress();
 			Progress	wProgress_ = nullProgress;
-			internal AsyncWait asyncWait_;
+			internal List<AsyncWait> asyncWaitList_ = new List<AsyncWait>();
             int progSize_;
             AssetCacheGroup assetCacheGroup_;
 
             void	IPoolable.OnAcquire ()
 			{
-				asyncWait_ = null;
+				asyncWaitList_.Clear();
 				wProgress_ = nullProgress;
 			}
 
@@ -219,11 +219,9 @@ namespace RPU
 				progSize_ = 0;
 				assetCacheGroup_ = AssetCacheGroup.None;
 
-                if (asyncWait_ != null)
-                {
-                    asyncWait_.isDone = true;
-                    asyncWait_ = null;
-                }
+                foreach (var wait in asyncWaitList_)
+                    wait.isDone = true;
+                asyncWaitList_.Clear();
             }
 
 			internal void Set(WWWMode mode, string keySubPath, AssetCacheGroup acgroup, WWWDownloadCallback cc)
@@ -260,7 +258,9 @@ namespace RPU
 			
             internal AsyncWait GetAsyncWait()
             {
-                return asyncWait_ = AsyncWait.awaitPool.Acquire();
+                var wait = AsyncWait.awaitPool.Acquire();
+                asyncWaitList_.Add(wait);
+                return wait;
             }
             
             internal void AddCallback(WWWDownloadCallback cc)
@@ -299,8 +299,8 @@ namespace RPU
                 if (www_ != null)
                     www_.Dispose();
 
-                if (asyncWait_ != null)
-                    asyncWait_.isDone = true;
+                foreach (var wait in asyncWaitList_)
+                    wait.isDone = true;
                 reQueue_.Release(this);
             }
 
@@ -352,7 +352,6 @@ namespace RPU
             WWW WWWLocalFile_(string keySubPath)
             {
                 var fullPath = GetLocalFilePath_(keySubPath);
-				fullPath = fullPath.ToLower();
                 return new WWW(fullPath);
             }
 
@@ -394,7 +393,6 @@ namespace RPU
 				if (isIncluded && TeldetecCache.IsVersionCached(keySubPath, version))
 				{
 					var fullPath = GetLocalFilePath_(keySubPath);
-					fullPath = fullPath.ToLower();
 					return new WWW(fullPath);
 				}
 
@@ -490,7 +488,6 @@ namespace RPU
             string suffix = string.Empty;
 
             remoteURL = remoteURL.ToLower();
-            localRoot = localRoot.ToLower();
 
 			if (!remoteURL.StartsWith("http://") && !remoteURL.StartsWith("https://"))
                 prefix = "http://";
@@ -501,7 +498,7 @@ namespace RPU
             remoteURL = string.Format("{0}{1}{2}", prefix, remoteURL, suffix);
             
 			prefix = suffix = string.Empty;
-            if (!localRoot.StartsWith("file:///"))
+            if (!localRoot.StartsWith("file:///", StringComparison.OrdinalIgnoreCase))
             {
                 if (localRoot.StartsWith("/"))
                 {

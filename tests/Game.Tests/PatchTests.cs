@@ -23,10 +23,10 @@ namespace Game.Tests
 	{
 		static string Patch(params string[] parts) => Path.Combine(TestPaths.Data, "patch", Path.Combine(parts));
 
-		/// <summary>A fresh folder with a lower-case path (the download service lower-cases its roots).</summary>
+		/// <summary>A fresh folder whose name has upper-case letters (the download service keeps its roots' case).</summary>
 		static string NewDir()
 		{
-			string dir = Path.Combine(Path.GetTempPath(), "patch-tests-" + Guid.NewGuid().ToString("N"));
+			string dir = Path.Combine(Path.GetTempPath(), "Patch-Tests-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
 			return dir;
 		}
@@ -258,7 +258,10 @@ namespace Game.Tests
 					Service.ClearGroupAssetCache(AssetCacheGroup.Temporal, true);
 					cached.Add(Service.GetAssetCache("local/a.txt") != null);
 
-					yield return Wait(Service.LoadAsyncFromPureWeb("packlist.txt", Note(notes), AssetCacheGroup.UserControl));
+					// The same file asked for again while queued: both waits end.
+					AsyncWait first = Service.LoadAsyncFromPureWeb("packlist.txt", Note(notes), AssetCacheGroup.UserControl);
+					yield return Wait(Service.LoadAsyncFromPureWeb("packlist.txt", null, AssetCacheGroup.UserControl));
+					yield return Wait(first);
 					Service.BeginProgress();
 					AsyncWait wait = Service.LoadAsyncFromVersionWeb("langpack/lang_en.zip", Note(notes), AssetCacheGroup.DontDestroy);
 					progress.Add(Service.progress);
